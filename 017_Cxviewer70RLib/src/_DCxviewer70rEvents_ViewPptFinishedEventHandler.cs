@@ -1,0 +1,10 @@
+namespace Cxviewer70RLib
+{
+    using System.Runtime.InteropServices;
+    
+    /// <summary>
+    /// Carries no arguments; it only signals that a presentation finished loading.
+    /// </summary>
+    [ComVisibleAttribute(false)]
+    public delegate void _DCxviewer70rEvents_ViewPptFinishedEventHandler();
+}

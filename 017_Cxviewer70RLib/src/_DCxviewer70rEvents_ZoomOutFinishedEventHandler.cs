@@ -1,0 +1,10 @@
+namespace Cxviewer70RLib
+{
+    using System.Runtime.InteropServices;
+    
+    /// <summary>
+    /// Fires once the zoom-out has been applied.
+    /// </summary>
+    [ComVisibleAttribute(false)]
+    public delegate void _DCxviewer70rEvents_ZoomOutFinishedEventHandler();
+}

@@ -1,0 +1,55 @@
+using ExecuterLib;
+using Weldetix.Common.JsonObject;
+using ExecuterUtility;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ExecuterLib.Engine
+{
+    /// <summary>
+    /// Form that hosts the 50u viewer control. It is set up the same way as the 50r container:
+    /// hidden and docked to fill the form.
+    /// </summary>
+    internal class OCXContainer50u : OCXContainerForm
+    {
+        public AxRDVIEWER50ULib.AxRdviewer50u ocx = null;
+        private System.ComponentModel.IContainer components = null;
+
+        public OCXContainer50u()
+        {
+            this.InitEngine();
+        }
+
+        private void InitEngine()
+        {
+            this.ocx = new AxRDVIEWER50ULib.AxRdviewer50u();
+            System.Resources.ResourceManager FormResource = new System.Resources.ResourceManager(typeof(OcxResource));
+            ((System.ComponentModel.ISupportInitialize)this.ocx).BeginInit();
+            this.ocx.Enabled = true;
+            this.ocx.Location = new System.Drawing.Point(0, 0);
+            this.ocx.Name = "asRdviewer50u";
+            // The saved control state has to be applied between BeginInit and EndInit, before the
+            // control is created.
+            this.ocx.OcxState = (System.Windows.Forms.AxHost.State)(OcxResource.ocx_OcxState);
+            this.ocx.Size = new System.Drawing.Size(685, 496);
+            this.ocx.TabIndex = 0;
+            this.Controls.Add(this.ocx);
+            this.ocx.Dock = DockStyle.Fill;
+            ((System.ComponentModel.ISupportInitialize)this.ocx).EndInit();
+            // These are set after EndInit so they override whatever the restored state holds.
+            this.ocx.AutoAdjust = 0;
+            this.ocx.ZoomRatio = 100;
+            // The control stays hidden until a preview is requested, so exports and prints run
+            // without showing a window.
+            this.ocx.Visible = false;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+                this.components.Dispose();
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+using Weldetix.Common.JsonObject;
+using ExecuterUtility;
+
+namespace ExecuterLib.Engine
+{
+    /// <summary>
+    /// Hidden host window for a report-viewer control; it stays invisible until VisibleOcx shows it
+    /// as a preview window.
+    /// </summary>
+    public class OCXContainerForm : System.Windows.Forms.Form
+	{
+		private System.ComponentModel.IContainer components = null;
+
+        private Boolean ocxTopMost = true;
+
+        public OCXContainerForm()
+		{
+			InitializeComponent();
+		}
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(OCXContainerForm));
+            this.SuspendLayout();
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "OCXContainerForm";
+            this.Visible = false;
+            this.ShowIcon = false;
+
+            this.ResumeLayout(false);
+
+            this.Activated += new System.EventHandler(this.Preview_Actived);
+        }
+
+        private void Preview_Actived(object sender, EventArgs e)
+        {
+            // TopMost is reapplied on every activation so the value chosen in VisibleOcx takes
+            // effect each time the window comes forward.
+            this.TopMost = ocxTopMost;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+                components.Dispose();
+            
+            base.Dispose(disposing);
+        }
+
+        public void VisibleOcx(PreviewOption option)
+        {
+            this.ClientSize = new Size(option.Width, option.Height);
+            this.Text = option.Title;
+            this.CenterToScreen();
+            this.ShowIcon = true;
+            this.Visible = true;
+            // Stored after the form becomes visible; the Activate call below raises Activated,
+            // which applies it.
+            this.ocxTopMost = option.TopMost;
+
+            this.Activate();
+        }
+    }
+
+}
