@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ExecuterLib.Router;
 using Weldetix.Common.JsonObject;
 using ExecuterUtility;
 

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Threading;
 using System.Windows.Forms;
-using ExecuterLib.Router;
 using Weldetix.Common.JsonObject;
 using ExecuterUtility;
 

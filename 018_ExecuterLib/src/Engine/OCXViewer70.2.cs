@@ -13,7 +13,7 @@ namespace ExecuterLib.Engine
     /// form and its control, and the print fields below are shared between event handlers and the
     /// polling waits.
     /// </summary>
-    class OCXViewer70 : IOCXViewer
+    partial class OCXViewer70 : IOCXViewer
     {
 
         /// <summary>
@@ -54,6 +54,7 @@ namespace ExecuterLib.Engine
                 ocxcontainer = new OCXContainer70();
                 ocx = ocxcontainer.ocx;
                 ocx.LogTrace += new _DCxviewer70Events_LogTraceEventHandler(ocx_LogTrace);
+                ocx.FormSign += new _DCxviewer70Events_FormSignEventHandler(ocx_FormSign);
                 ocx.WriteMmlDocumentMsg += new _DCxviewer70Events_WriteMmlDocumentMsgEventHandler(ocx_WriteMmlDocumentMsg);
                 ocx.WriteMmlFinished += new _DCxviewer70Events_WriteMmlFinishedEventHandler(ocx_WriteMmlFinished);
                 ocx.WriteMmlHeadFinished += new _DCxviewer70Events_WriteMmlHeadFinishedEventHandler(ocx_WriteMmlHeadFinished);

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using AxCxviewer70ULib;
-using Common;
 using Weldetix.Common.JsonObject;
 using ExecuterUtility;
 using System;

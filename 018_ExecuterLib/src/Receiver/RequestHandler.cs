@@ -1,6 +1,7 @@
 using Weldetix.Common;
 using Weldetix.Common.JsonObject;
 using ExecuterLib.Engine;
+using ExecuterLib.Parser;
 using ExecuterUtility;
 using System;
 using System.Collections.Generic;

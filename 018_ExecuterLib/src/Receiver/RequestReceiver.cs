@@ -105,7 +105,8 @@ namespace ExecuterLib.Receiver
                     {
                         WriteLine("##eom##");
                         Flush();
-                        server.WaitForPipeDrain();
+                        // Mono has no pipe drain; the answer is flushed, so the pipe is simply disconnected.
+                        try { server.WaitForPipeDrain(); } catch (PlatformNotSupportedException) { }
 
                         if (server.IsConnected)
                         {
