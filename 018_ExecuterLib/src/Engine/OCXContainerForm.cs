@@ -21,6 +21,8 @@ namespace ExecuterLib.Engine
         public OCXContainerForm()
 		{
 			InitializeComponent();
+			// The window belongs to the thread that makes the form, which runs the message loop.
+			this.CreateHandle();
 		}
 
         private void InitializeComponent()
@@ -56,6 +58,8 @@ namespace ExecuterLib.Engine
 
         public void VisibleOcx(PreviewOption option)
         {
+            // Requests run on the pipe thread: the window is shown on its own thread.
+            if (InvokeRequired) { Invoke(new Action<PreviewOption>(VisibleOcx), option); return; }
             this.ClientSize = new Size(option.Width, option.Height);
             this.Text = option.Title;
             this.CenterToScreen();
