@@ -17,6 +17,7 @@ namespace Weldetix.AgentLib
                 execInfo.Opcode = "500";
                 execInfo.MRDCommonParam = AgentConfig.CommonExportParam;
                 if(AgentConfig.ResponseType10) execInfo.exportDir = AgentConfig.ExportDir;
+                execInfo.ResponseType10 = AgentConfig.ResponseType10;
             }
             else if (agentRequest.Opcode == "print")
             {
