@@ -111,7 +111,8 @@ namespace PDFExecuter
 
             foreach (string path in paths)
             {
-                bool printed = run("lp", "-d \"" + printer + "\" \"" + path + "\"", out output) == 0;
+                int code = run("lp", "-d \"" + printer + "\" \"" + path + "\"", out output);
+                bool printed = code == 0;
                 EngineLog.Debug("[PDFExecuter] lp " + path + ": " + output);
                 if (printed) printCnt++;
                 else lastError = output;
@@ -121,7 +122,8 @@ namespace PDFExecuter
                 result.DriverName = model.Groups[1].Value;
                 result.NumCopy = "1";
                 result.PageCount = PdfViewer.PdfViewer.GetPageCount(path).ToString();
-                result.Result = printed ? "Success" : "Fail";
+                // As the report executer answers: the print's result code, 0 when it printed.
+                result.Result = code.ToString();
                 results.Add(JsonParser.SerializeObject(result, responseType10));
             }
 

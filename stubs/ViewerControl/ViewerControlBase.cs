@@ -50,23 +50,6 @@ namespace ViewerStandIn
         public AxHost.State OcxState { get; set; }
         public int AutoAdjust { get; set; }
         public int ZoomRatio { get; set; } = 100;
-        // Settings that are kept as set; the rendering does not depend on them.
-        private int KindOfParam { get; set; }
-        private int ParameterEncrypt { get; set; }
-        private int SaveExcelOption { get; set; }
-        private int[] SaveTiffOption { get; set; }
-        private int[] HtmlPageInfo { get; set; }
-        private int HtmlStyleMode { get; set; }
-        private int HtmlExportMode { get; set; }
-        private int[] HtmlCellMergeGaps { get; set; }
-        private int HtmlAlignMode { get; set; }
-        private int[] PrintSetting { get; set; }
-        private int[] PrintSetting2 { get; set; }
-        private int PrintSetting3 { get; set; }
-        private int[] PrintSetting4 { get; set; }
-        private int OneBook { get; set; } = 1;
-        private string TrayName { get; set; } = "";
-        private HashSet<int> DisabledToolbar { get; } = new HashSet<int>();
 
         public void BeginInit()
         {
@@ -340,13 +323,14 @@ namespace ViewerStandIn
             return "unlicensed|" + pdfFileName;
         }
 
-        public void SetSaveExcelOption(int option) { SaveExcelOption = option; }
-        public void SetSaveTiffOption(int width, int height, int xDpi, int yDpi, int byteOrder) { SaveTiffOption = new[] { width, height, xDpi, yDpi, byteOrder }; }
-        public void SetHtmlPageInfo(int left, int top, int width, int height) { HtmlPageInfo = new[] { left, top, width, height }; }
-        public void SetHtmlStyleMode(int mode) { HtmlStyleMode = mode; }
-        public void SetHtmlExportMode(int mode) { HtmlExportMode = mode; }
-        public void SetHtmlCellMergeGaps(int horz, int vert) { HtmlCellMergeGaps = new[] { horz, vert }; }
-        public void SetHtmlAlignMode(int mode) { HtmlAlignMode = mode; }
+        // Options the text rendering has no use for.
+        public void SetSaveExcelOption(int option) { }
+        public void SetSaveTiffOption(int width, int height, int xDpi, int yDpi, int byteOrder) { }
+        public void SetHtmlPageInfo(int left, int top, int width, int height) { }
+        public void SetHtmlStyleMode(int mode) { }
+        public void SetHtmlExportMode(int mode) { }
+        public void SetHtmlCellMergeGaps(int horz, int vert) { }
+        public void SetHtmlAlignMode(int mode) { }
 
         // ---- MML ----
 
@@ -412,19 +396,18 @@ namespace ViewerStandIn
         {
             printerName = (prnDrvName ?? "").Trim();
             this.numCopy = Math.Max(1, numCopy);
-            OneBook = oneBook;
         }
 
         public short SetPrnTray(int trayIndex, string trayName)
         {
-            TrayName = trayName ?? "";
             return 1;
         }
 
-        public void SetPrint(int pageNum, int pageRange, int startPage, int endPage) { PrintSetting = new[] { pageNum, pageRange, startPage, endPage }; }
-        public void SetPrint2(int pageSize, int pageType, int pageFit, int pageZoom) { PrintSetting2 = new[] { pageSize, pageType, pageFit, pageZoom }; }
-        public void SetPrint3(int printOption) { PrintSetting3 = printOption; }
-        public void SetPrint4(int blackWhite, int center, int bothPrint) { PrintSetting4 = new[] { blackWhite, center, bothPrint }; }
+        // Page layout options the text rendering has no use for.
+        public void SetPrint(int pageNum, int pageRange, int startPage, int endPage) { }
+        public void SetPrint2(int pageSize, int pageType, int pageFit, int pageZoom) { }
+        public void SetPrint3(int printOption) { }
+        public void SetPrint4(int blackWhite, int center, int bothPrint) { }
 
         public void SetPrnPageList(string pageRange)
         {
@@ -540,9 +523,9 @@ namespace ViewerStandIn
 
         // ---- other settings ----
 
-        public void SetKindOfParam(int option) { KindOfParam = option; }
-        public void SetParameterEncrypt(int encrypt) { ParameterEncrypt = encrypt; }
-        public void DisableToolbar(int index) { DisabledToolbar.Add(index); }
+        public void SetKindOfParam(int option) { }
+        public void SetParameterEncrypt(int encrypt) { }
+        public void DisableToolbar(int index) { }
         public void SetTraceLevel(int level) { traceLevel = level; }
 
         /// <summary>

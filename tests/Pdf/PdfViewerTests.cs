@@ -36,7 +36,7 @@ namespace Weldetix.Tests.Pdf
             PrintResult result = Assert.Single(response.PrintResult);
             Assert.Equal("PDF", result.PrintName);
             Assert.Equal("2", result.PageCount);
-            Assert.Equal("Success", result.Result);
+            Assert.Equal("0", result.Result);
         }
 
         [Fact]
@@ -81,6 +81,11 @@ namespace Weldetix.Tests.Pdf
             [DllImport(Lib)] private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
             [DllImport(Lib)] private static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, ref ClientMessage e);
             [DllImport(Lib)] private static extern int XFlush(IntPtr display);
+            [DllImport(Lib)] private static extern IntPtr XSetErrorHandler(ErrorHandler handler);
+            private delegate int ErrorHandler(IntPtr display, IntPtr error);
+            // Other processes' windows may go while the tree is walked: Xlib's own handler would end the test run.
+            private static readonly ErrorHandler ignore = (display, error) => 0;
+            static X11() { XSetErrorHandler(ignore); }
 
             [StructLayout(LayoutKind.Sequential, Size = 192)]
             private struct ClientMessage { public int type; public IntPtr serial; public bool sendEvent; public IntPtr display, window, messageType; public int format; public IntPtr data0; }
