@@ -76,6 +76,21 @@ namespace Weldetix.Tests.Agent
         }
 
         [Fact]
+        public void RuntimeColumnInfoIsAppliedToTheExportedReport()
+        {
+            Start("ClientAgent", null);
+
+            AgentResponseInfo response = Post("{\"opcode\":\"export\",\"mrdList\":[{\"mrdPath\":\"" + Json(Report("p1")) + "\",\"mrdParam\":\"\"}],\"exportList\":[{\"exporttype\":\"pdf\"}]," +
+                "\"runtimeInfoList\":[{\"objectName\":\"T1\",\"width\":120,\"option\":1,\"cellInfos\":[{\"index\":2,\"title\":\"Name\",\"variable\":\"v\"}]}]}");
+
+            Assert.Equal("True", response.Success);
+            string exported = File.ReadAllText(response.Message);
+            File.Delete(response.Message);
+            Assert.Contains("cell 2: title=Name variable=v", exported);
+            Assert.Contains("column T1: width=120 option=1", exported);
+        }
+
+        [Fact]
         public void ResponseType10AnswersNamesUnderTheExportDirAndKeepsNullMembers()
         {
             Start("ClientAgent", null, "ResponseType10=true");

@@ -59,6 +59,23 @@ namespace Weldetix.Tests.Executer
         }
 
         [Fact]
+        public void PrintToAnswersThePrinterInfoAndFaxWritesItsFile()
+        {
+            using (ExecuterRun executer = new ExecuterRun())
+            {
+                string report = executer.Report("page 1", "page 2"), tif = executer.PathOf("fax.tif");
+                List<string> printTo = executer.Send(new ExecuterRequestInfo { Opcode = "511", AbsoluteMRDPath = report });
+                List<string> fax = executer.Send(new ExecuterRequestInfo { Opcode = "530", AbsoluteMRDPath = report, AbsoluteExportName = tif });
+
+                Assert.Equal("1", printTo[0]);
+                Assert.StartsWith("PDF|", printTo[1]);
+                Assert.EndsWith("|1|2|0", printTo[1]);
+                Assert.Equal(new[] { "1", "" }, fax);
+                Assert.Contains("format: fax", File.ReadAllText(tif));
+            }
+        }
+
+        [Fact]
         public void ApiRunsOnAppendedReportsAfterAnEarlierRequest()
         {
             using (ExecuterRun executer = new ExecuterRun())
