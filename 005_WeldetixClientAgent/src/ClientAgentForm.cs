@@ -99,9 +99,11 @@ namespace Weldetix.ClientAgent
             trayIcon.ShowBalloonTip(100);
         }
         // Balloon tip 호출 event handler
+        // Raised on a request's thread: the tip is shown on the tray form's thread, whose message
+        // loop paints it and takes its clicks.
         public void ShowBalloonTipEvent(Object sender, EventArgs e)
         {
-            showBalloonTip(AgentConfig.BalloonTipMsg);
+            BeginInvoke(new Action<string>(showBalloonTip), AgentConfig.BalloonTipMsg);
         }
 
         //tray icon Form settings ----------------------------------------------------------------

@@ -6,8 +6,8 @@
 // A report (.mrd) or MML file is any readable text file; its pages are the parts of its text
 // separated by form feeds ('\f'). Exports write a plain text rendering that names the format, each
 // opened report with its parameters and data, the pages and the licence state. Printing hands that
-// rendering to a CUPS printer (lp). No licence key is ever made and no address is called: the
-// stand-in stays unlicensed and marks its output so.
+// rendering to a CUPS printer (lp); a preview window shows it. No licence key is ever made and no
+// address is called: the stand-in stays unlicensed and marks its output so.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -57,6 +57,16 @@ namespace ViewerStandIn
 
         public void EndInit()
         {
+        }
+
+        /// <summary>
+        /// A preview shows the text rendering of the open reports: each with its parameters and
+        /// data, then its pages.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            TextRenderer.DrawText(e.Graphics, render("preview"), Font, ClientRectangle, ForeColor, TextFormatFlags.NoPrefix);
         }
 
         // Events: each version raises these through its own event types.

@@ -31,6 +31,12 @@ namespace Weldetix.Tests.Agent
             Assert.Equal("True", response.Success);
             Assert.EndsWith(".pdf", AgentConfig.BalloonTipMsg);
             System.IO.File.Delete(response.Message);
+            // The tip is a window of the tray form's thread, which alone paints it and takes its clicks.
+            Form tip = null;
+            for (int i = 0; i < 100 && tip == null; i++, Thread.Sleep(100))
+                tip = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "BalloonWindow");
+            Assert.NotNull(tip);
+            Assert.False((bool)form.Invoke(new Func<bool>(() => tip.InvokeRequired)));
 
             // The menu items are clicked through the tray form's message loop.
             Assert.True(form.BeginInvoke(new Action(() => GetItem(form, "versionInfoToolStriptMenuItem").PerformClick())).AsyncWaitHandle.WaitOne(10000));

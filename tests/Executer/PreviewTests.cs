@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using ExecuterLib;
@@ -39,7 +40,7 @@ namespace Weldetix.Tests.Executer
 
             ExecuterRequestInfo request = new ExecuterRequestInfo { Opcode = "550", Protocol = "sync", AbsoluteMRDPath = report, PreviewOption = new PreviewOption { Title = "Preview of page 1", Width = 640, Height = 480 } };
             string answer = "none";
-            Thread pipe = new Thread(() => answer = handler.Run(request));
+            Thread pipe = new Thread(() => answer = handler.Run(request)) { IsBackground = true };
             pipe.Start();
 
             Form form = null;
@@ -50,6 +51,11 @@ namespace Weldetix.Tests.Executer
             Assert.NotNull(form);
             Assert.Equal(new Size(640, 480), form.ClientSize);
             Assert.False(pipe.Join(1000));
+            // The viewer shows the page text: what it paints is more than its background.
+            Control viewer = form.Controls[0];
+            Bitmap shown = new Bitmap(viewer.Width, viewer.Height);
+            form.Invoke(new Action(() => viewer.DrawToBitmap(shown, viewer.ClientRectangle)));
+            Assert.Contains(Enumerable.Range(0, shown.Width * shown.Height), i => shown.GetPixel(i % shown.Width, i / shown.Width).ToArgb() != viewer.BackColor.ToArgb());
             form.Invoke(new Action(() => { form.Close(); Application.ExitThread(); }));
             Assert.True(pipe.Join(5000));
             Assert.Null(answer);
