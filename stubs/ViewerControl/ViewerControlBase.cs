@@ -121,6 +121,8 @@ namespace ViewerStandIn
             report.Pages = text.Split('\f');
             reports.Add(report);
             rdata = null;
+            // A preview window may already show: it is painted again on its own thread.
+            if (IsHandleCreated) BeginInvoke(new Action(Invalidate));
             openTrace("Opened " + path + ": " + report.Pages.Length + " page(s)", parameter);
 
             Match csv = Regex.Match(report.Parameter, @"/rcsv\s*\[([^\]]*)\]");
