@@ -66,7 +66,9 @@ namespace ViewerStandIn
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            TextRenderer.DrawText(e.Graphics, render("preview"), Font, ClientRectangle, ForeColor, TextFormatFlags.NoPrefix);
+            string text;
+            lock (reports) text = render("preview");
+            TextRenderer.DrawText(e.Graphics, text, Font, ClientRectangle, ForeColor, TextFormatFlags.NoPrefix);
         }
 
         // Events: each version raises these through its own event types.
@@ -113,15 +115,18 @@ namespace ViewerStandIn
 
         private bool open(string path, string text, string parameter)
         {
-            if (!appendReport) reports.Clear();
             Report report = new Report();
             report.Path = path;
             report.Parameter = parameter ?? "";
             report.Data = rdata;
             report.Pages = text.Split('\f');
-            reports.Add(report);
+            // A preview window may already show: it is painted on its own thread, and again now.
+            lock (reports)
+            {
+                if (!appendReport) reports.Clear();
+                reports.Add(report);
+            }
             rdata = null;
-            // A preview window may already show: it is painted again on its own thread.
             if (IsHandleCreated) BeginInvoke(new Action(Invalidate));
             openTrace("Opened " + path + ": " + report.Pages.Length + " page(s)", parameter);
 
@@ -187,13 +192,13 @@ namespace ViewerStandIn
 
         public bool SetCellInfo(int index, string title, string variable, string summarize, string command, string attribute, int option, string refField)
         {
-            columns.Add("cell " + index + ": title=" + title + " variable=" + variable + " summarize=" + summarize + " command=" + command + " attribute=" + attribute + " option=" + option + " refField=" + refField);
+            lock (reports) columns.Add("cell " + index + ": title=" + title + " variable=" + variable + " summarize=" + summarize + " command=" + command + " attribute=" + attribute + " option=" + option + " refField=" + refField);
             return true;
         }
 
         public bool AppendTableColumn(string objName, int width, int option)
         {
-            columns.Add("column " + objName + ": width=" + width + " option=" + option);
+            lock (reports) columns.Add("column " + objName + ": width=" + width + " option=" + option);
             return true;
         }
 
@@ -225,8 +230,11 @@ namespace ViewerStandIn
 
         public void FreeMemory(string reserved)
         {
-            reports.Clear();
-            columns.Clear();
+            lock (reports)
+            {
+                reports.Clear();
+                columns.Clear();
+            }
             rdata = null;
             appendReport = false;
             printerName = "";
