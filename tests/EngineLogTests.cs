@@ -27,5 +27,20 @@ namespace Weldetix.Tests
             Assert.Contains("InvalidOperationException: cause", log);
             Directory.Delete(dir, true);
         }
+
+        [Fact]
+        public void LoggingBeforeAnyModeIsSetGoesToTheStreamLogger()
+        {
+            // A domain of its own, where no test has set Mode yet.
+            AppDomain domain = AppDomain.CreateDomain("enginelog", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(() => EngineLog.Error("logged before any mode"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
     }
 }

@@ -5,15 +5,15 @@ namespace ExecuterUtility
 {
 	/// <summary>
 	/// Static front for all engine logging. Every call goes to the logger chosen by the last
-	/// assignment to Mode; no logger exists until Mode is set at least once.
+	/// assignment to Mode; until Mode is set, that is the stream logger.
 	/// </summary>
 	public class EngineLog
     {
         /// <summary>
-        /// The default "stream" names the mode only; it does not create a logger.
+        /// The default "stream" mode starts with its stream logger.
         /// </summary>
         private static string mode = "stream";
-        private static Logger logger;
+        private static Logger logger = new StreamLogger();
 
         public static string Mode
         {
@@ -38,7 +38,6 @@ namespace ExecuterUtility
         {
             set
             {
-                // Requires Mode to have been set first, since logger is null until then.
                 logger.TraceLogLevel = value;
             }
         }
