@@ -198,6 +198,12 @@ namespace Weldetix.AgentLib
 
             if (!retVal)
                 Weldetix.Common.Logger.Error($"[Agent   ] CreateProcessAsUser Error: {Marshal.GetLastWin32Error()}");
+            else
+            {
+                // Only the id is kept: the process is then found by it.
+                CloseHandle(pi.hThread);
+                CloseHandle(pi.hProcess);
+            }
 
             return (int)pi.dwProcessId;
         }
@@ -307,6 +313,7 @@ namespace Weldetix.AgentLib
                         {
                             if (activeCount > 0)
                             {
+                                WTSFreeMemory(ppSessionInfo);
                                 throw new Exception("[Agent   ] Please enter your logon userName.");
                             }
                             session_id = (int)si.SessionID;
@@ -318,6 +325,7 @@ namespace Weldetix.AgentLib
                         activeCount++;
                     }
                 }
+                WTSFreeMemory(ppSessionInfo);
             }
             return session_id;
         }

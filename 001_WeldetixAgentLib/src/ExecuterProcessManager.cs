@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.IO.Pipes;
 using System.Security.Cryptography;
+using System.Threading;
 using Weldetix.Common;
 using Weldetix.Common.JsonObject;
 
@@ -62,9 +63,9 @@ namespace Weldetix.AgentLib
             ExecuterProcess process = null;
 
 			if(!string.IsNullOrEmpty(engine) && engine.Equals("PDFViewer"))
-				process = needBorrow ? pdfPool.BorrowProcess() : new PDFExecuterProcess(AgentConfig.PipeName, ++index);
+				process = needBorrow ? pdfPool.BorrowProcess() : new PDFExecuterProcess(AgentConfig.PipeName, Interlocked.Increment(ref index));
 			else
-				process = needBorrow ? pool.BorrowProcess() : new ExecuterProcess(AgentConfig.PipeName, ++index); 
+				process = needBorrow ? pool.BorrowProcess() : new ExecuterProcess(AgentConfig.PipeName, Interlocked.Increment(ref index)); 
 
 			return process;
         }
@@ -72,8 +73,9 @@ namespace Weldetix.AgentLib
         public AgentResponseInfo Invoke(string filePath, bool isPreview, bool isSync, string userName = null, string engine = null)
         {
             // Only anonymous, non-preview jobs use pooled helpers, and only when a normal pool
-            // exists. Every other job gets a dedicated helper started for this call.
-            if(string.IsNullOrEmpty(userName) && !isPreview && AgentConfig.ExecuterMinCount > 0)
+            // exists, and for PDF jobs the PDF pool too. Every other job gets a dedicated helper
+            // started for this call.
+            if(string.IsNullOrEmpty(userName) && !isPreview && AgentConfig.ExecuterMinCount > 0 && (!"PDFViewer".Equals(engine) || AgentConfig.PdfExecuterMinCount > 0))
             {
 				ExecuterProcess process = this.getProcess(engine, true);
 

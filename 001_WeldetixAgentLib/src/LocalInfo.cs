@@ -102,6 +102,8 @@ namespace Weldetix.AgentLib
 
                 foreach (ManagementObject mo in mos.Get())
                 {
+                    // LIKE also matches the printers whose names end with this one.
+                    if (!prnname.Equals(mo.Properties["Name"].Value as string, StringComparison.OrdinalIgnoreCase)) continue;
                     sb.Append(mo.Properties["DriverName"].Value);
                     sb.Append("|");
                 }
@@ -123,6 +125,8 @@ namespace Weldetix.AgentLib
 
                 foreach (ManagementObject mo in mos.Get())
                 {
+                    // LIKE also matches the printers whose names end with this one.
+                    if (!prnname.Equals(mo.Properties["Name"].Value as string, StringComparison.OrdinalIgnoreCase)) continue;
                     sb.Append(mo.Properties["DriverName"].Value);
                     sb.Append("|");
                 }
@@ -192,6 +196,8 @@ namespace Weldetix.AgentLib
             PrintQueue queue = server.GetPrintQueue(printerName);
 
             PrinterStatus ps = GetPrinterStatusInfoFromQueue(queue);
+            queue.Dispose();
+            server.Dispose();
 
             Logger.Info("[Agent   ] getPrinterStatus success (printerName : " + printerName + ", status : " + ps + "[" + (int)ps + "])");
             return ((int)ps).ToString();

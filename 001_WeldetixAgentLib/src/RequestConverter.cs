@@ -97,7 +97,7 @@ namespace Weldetix.AgentLib
                 }
             }
 
-            if (agentRequest.Opcode == "preview" && agentRequest.PdfList != null)
+            if (agentRequest.Opcode == "preview" && agentRequest.PdfList != null && agentRequest.PdfList.Count > 0)
             {
                 for (int i = 0; i < agentRequest.PdfList.Count; i++)
                 {

@@ -49,7 +49,8 @@ namespace Weldetix.AgentLib
                     response = null;
                     byte[] bufferBytes = readMessage(ns);
                     string bufferData = Encoding.UTF8.GetString(bufferBytes);
-                    PayloadDataType Type = (PayloadDataType)(bufferBytes[0] & 15);
+                    // Nothing read: the peer has left, as with a close frame.
+                    PayloadDataType Type = bufferBytes.Length == 0 ? PayloadDataType.ConnectionClose : (PayloadDataType)(bufferBytes[0] & 15);
 
                     if (Regex.IsMatch(bufferData, "^GET", RegexOptions.IgnoreCase))
                     {
@@ -195,10 +196,39 @@ namespace Weldetix.AgentLib
         /// <returns>Request data</returns>
         private byte[] readTcpMessage(NetworkStream clientStream)
         {
-            while (!clientStream.DataAvailable) ;
-            byte[] request = new byte[client.Available];
-            clientStream.Read(request, 0, client.Available);
-            return request;
+            using (MemoryStream ms = new MemoryStream())
+            {
+                byte[] request;
+                do
+                {
+                    // Returns once data has come or the peer has left (then none is available).
+                    client.Client.Poll(-1, SelectMode.SelectRead);
+                    request = new byte[client.Available];
+                    ms.Write(request, 0, clientStream.Read(request, 0, request.Length));
+                } while (request.Length > 0 && !isWholeMessage(ms.ToArray()));
+                return ms.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// Whether the data holds a whole handshake or a whole frame
+        /// </summary>
+        /// <param name="data">data read so far</param>
+        /// <returns>true when nothing of the message is still to come</returns>
+        private static bool isWholeMessage(byte[] data)
+        {
+            if (Regex.IsMatch(Encoding.UTF8.GetString(data, 0, Math.Min(data.Length, 3)), "^GET", RegexOptions.IgnoreCase))
+                return Encoding.UTF8.GetString(data).Contains("\r\n\r\n");
+            if (data.Length < 2) return false;
+
+            int lengthBytes = (data[1] & 127) == 126 ? 2 : (data[1] & 127) == 127 ? 8 : 0;
+            if (data.Length < 2 + lengthBytes) return false;
+            long length = lengthBytes == 0 ? data[1] & 127 : 0;
+            for (int i = 2; i < 2 + lengthBytes; i++)
+            {
+                length = (length << 8) | data[i];
+            }
+            return data.Length >= 2 + lengthBytes + ((data[1] & 128) != 0 ? 4 : 0) + length;
         }
 
         /// <summary>
@@ -227,12 +257,13 @@ namespace Weldetix.AgentLib
                 int readedBytes = -1;
                 int totalReadBytes = 0;
                 int loop = 0;
-                while (client.Available == 0) ;
+                // Returns once data has come or the peer has left (then the read gives nothing).
+                client.Client.Poll(-1, SelectMode.SelectRead);
                 do
                 {
                     try
                     {
-                        readedBytes = clientStream.Read(buffer, totalReadBytes, buffer.Length);
+                        readedBytes = clientStream.Read(buffer, 0, buffer.Length);
                         ms.Write(buffer, 0, readedBytes);
                         Logger.Debug($"[Agent   ] read Byte : {readedBytes}");
 
@@ -250,7 +281,7 @@ namespace Weldetix.AgentLib
                         break;
                     }
 
-                } while (readedBytes > 0 || loop < 3);
+                } while (readedBytes > 0 && !isWholeMessage(ms.ToArray()));
 
                 return ms.ToArray();
             }
@@ -324,13 +355,24 @@ namespace Weldetix.AgentLib
                     response[1] = (byte)buffer.Length;
                     buffer.CopyTo(response, 2);
                 }
-                else
+                else if (buffer.Length < 65536)
                 {
                     response = new byte[buffer.Length + 2 + 2];
                     b1.CopyTo(response, 0);
                     response[1] = 126;
                     Array.Copy(new byte[2] { (byte)((buffer.Length >> 8) & 255), (byte)(buffer.Length & 255) }, 0, response, 2, 2);
                     buffer.CopyTo(response, 4);
+                }
+                else
+                {
+                    response = new byte[buffer.Length + 2 + 8];
+                    b1.CopyTo(response, 0);
+                    response[1] = 127;
+                    for (int i = 0; i < 8; i++)
+                    {
+                        response[2 + i] = (byte)((long)buffer.Length >> (56 - 8 * i));
+                    }
+                    buffer.CopyTo(response, 10);
                 }
 
                 clientStream.Write(response, 0, response.Length);

@@ -6,6 +6,7 @@ using System.Net.Security;
 using System.Net.Sockets;
 using System.Security.Authentication;
 using System.Text;
+using System.Threading;
 using Weldetix.AgentLib;
 using Weldetix.Common;
 using Weldetix.Common.JsonObject;
@@ -97,39 +98,60 @@ namespace Weldetix.Tests.Agent
         }
 
         /// <summary>
-        /// Opens a WebSocket (wss when tls), sends body as one masked text frame and reads the
-        /// answer frame, then closes.
+        /// Opens a WebSocket (wss when tls), sends body as one masked text frame (when split, in
+        /// two parts a moment apart) and reads the answer frame, then closes with a close frame,
+        /// or (leave) only ends its sending side and waits for the agent to close.
         /// </summary>
-        protected AgentResponseInfo PostWebSocket(string body, bool tls = false)
+        protected AgentResponseInfo PostWebSocket(string body, bool tls = false, bool split = false, bool leave = false)
         {
             using (TcpClient client = new TcpClient("localhost", port))
             {
                 Stream stream = Connect(client, tls);
                 Write(stream, "GET / HTTP/1.1\r\nHost: localhost:" + port + "\r\nUpgrade: websocket\r\nConnection: Upgrade\r\n" +
                     "Sec-WebSocket-Key: dGhlIHNhbXBsZSBub25jZQ==\r\nSec-WebSocket-Version: 13\r\n\r\n");
-                byte[] buffer = new byte[65536];
+                byte[] buffer = new byte[1 << 20];
                 string handshake = Encoding.UTF8.GetString(buffer, 0, stream.Read(buffer, 0, buffer.Length));
                 Assert.Contains("101 Switching Protocols", handshake);
                 Assert.Contains("Sec-WebSocket-Accept: s3pPLMBiTxaQ9kYGzzhZRbK+xOo=", handshake);
 
                 byte[] frame = Frame(0x81, Encoding.UTF8.GetBytes(body));
-                stream.Write(frame, 0, frame.Length);
+                int first = split ? frame.Length / 2 : frame.Length;
+                stream.Write(frame, 0, first);
+                stream.Flush();
+                if (split)
+                {
+                    Thread.Sleep(200);
+                    stream.Write(frame, first, frame.Length - first);
+                }
 
                 int read = 0;
                 do { read += stream.Read(buffer, read, buffer.Length - read); }
-                while (read < 4 || read < PayloadStart(buffer) + PayloadLength(buffer));
+                while (read < 10 || read < PayloadStart(buffer) + PayloadLength(buffer));
                 Assert.Equal(0x81, buffer[0]);
                 string answer = Encoding.UTF8.GetString(buffer, PayloadStart(buffer), PayloadLength(buffer));
 
-                byte[] close = Frame(0x88, new byte[0]);
-                stream.Write(close, 0, close.Length);
+                if (leave)
+                {
+                    client.Client.Shutdown(SocketShutdown.Send);
+                    stream.ReadTimeout = 10000;
+                    Assert.Equal(0, stream.Read(buffer, 0, buffer.Length));
+                }
+                else
+                {
+                    byte[] close = Frame(0x88, new byte[0]);
+                    stream.Write(close, 0, close.Length);
+                }
                 return JsonParser.DeserializeObject<AgentResponseInfo>(answer);
             }
         }
 
-        private static int PayloadStart(byte[] frame) { return (frame[1] & 127) == 126 ? 4 : 2; }
+        private static int PayloadStart(byte[] frame) { return (frame[1] & 127) == 126 ? 4 : (frame[1] & 127) == 127 ? 10 : 2; }
 
-        private static int PayloadLength(byte[] frame) { return (frame[1] & 127) == 126 ? frame[2] << 8 | frame[3] : frame[1] & 127; }
+        private static int PayloadLength(byte[] frame)
+        {
+            if ((frame[1] & 127) == 127) return frame[6] << 24 | frame[7] << 16 | frame[8] << 8 | frame[9];
+            return (frame[1] & 127) == 126 ? frame[2] << 8 | frame[3] : frame[1] & 127;
+        }
 
         private static byte[] Frame(byte opcode, byte[] payload)
         {
@@ -137,7 +159,8 @@ namespace Weldetix.Tests.Agent
             MemoryStream ms = new MemoryStream();
             ms.WriteByte(opcode);
             if (payload.Length < 126) ms.WriteByte((byte)(0x80 | payload.Length));
-            else { ms.WriteByte(0x80 | 126); ms.WriteByte((byte)(payload.Length >> 8)); ms.WriteByte((byte)payload.Length); }
+            else if (payload.Length < 65536) { ms.WriteByte(0x80 | 126); ms.WriteByte((byte)(payload.Length >> 8)); ms.WriteByte((byte)payload.Length); }
+            else { ms.WriteByte(0x80 | 127); for (int shift = 56; shift >= 0; shift -= 8) ms.WriteByte((byte)((long)payload.Length >> shift)); }
             ms.Write(mask, 0, 4);
             for (int i = 0; i < payload.Length; i++) ms.WriteByte((byte)(payload[i] ^ mask[i % 4]));
             return ms.ToArray();

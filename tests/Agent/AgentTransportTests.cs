@@ -77,6 +77,20 @@ namespace Weldetix.Tests.Agent
             }
         }
 
+        [Theory]
+        [InlineData(false)] [InlineData(true)]
+        public void WebSocketTakesARequestInPartsAnswersPast64KiBAndClosesWhenThePeerLeaves(bool tls)
+        {
+            Start("ClientAgent", null, "UseWebSocketListener=true", "SslEnable=" + (tls ? "true" : "false"));
+
+            AssertExported(PostWebSocket(ExportRequest(), tls, split: true));
+            // The unknown api's name comes back in the message, making the answer over 64 KiB.
+            string api = new string('x', 70000);
+            AgentResponseInfo response = PostWebSocket("{\"opcode\":\"direct\",\"apiList\":[{\"api\":\"" + api + "\"}]}", tls, leave: true);
+            Assert.Equal("False", response.Success);
+            Assert.Contains(api, response.Message);
+        }
+
         /// <summary>
         /// Mono's HttpListener takes the certificate of an https port from &lt;port&gt;.cer and
         /// &lt;port&gt;.pvk (the private key in PVK form) under ~/.config/.mono/httplistener.

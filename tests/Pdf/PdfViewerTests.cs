@@ -18,8 +18,9 @@ namespace Weldetix.Tests.Pdf
 
         public PdfViewerTests()
         {
-            // Without pools every request gets its own PDFExecuter, which the agent ends after it.
-            Start("ClientAgent", null, "ExecuterMinCount=0", "PdfExecuterMinCount=0");
+            // Without a PDF pool (the report pool is on) every request gets its own PDFExecuter,
+            // which the agent ends after it.
+            Start("ClientAgent", null, "PdfExecuterMinCount=0");
         }
 
         private AgentResponseInfo PostPdf(string opcode, string pdf)
@@ -39,11 +40,14 @@ namespace Weldetix.Tests.Pdf
             Assert.Equal("0", result.Result);
         }
 
-        [Fact]
-        public void SyncPreviewAnswersOnceItsWindowIsClosed()
+        [Theory]
+        [InlineData(true)] [InlineData(false)]
+        public void SyncPreviewAnswersOnceItsWindowIsClosed(bool pdfList)
         {
-            Task<AgentResponseInfo> answer = Task.Run(() => PostPdf("preview", "\"protocol\":\"sync\",\"previewOption\":{\"title\":\"PDF preview test\"}," +
-                "\"pdfList\":[{\"pdfPath\":\"" + TwoPages + "\",\"pdfParam\":\"\"},{\"pdfPath\":\"" + TwoPages + "\",\"pdfParam\":\"\"}]"));
+            string pdf = "{\"pdfPath\":\"" + TwoPages + "\",\"pdfParam\":\"\"}";
+            // Beside an empty list, the pdfInfo is shown.
+            string pdfs = pdfList ? "\"pdfList\":[" + pdf + "," + pdf + "]" : "\"pdfList\":[],\"pdfInfo\":" + pdf;
+            Task<AgentResponseInfo> answer = Task.Run(() => PostPdf("preview", "\"protocol\":\"sync\",\"previewOption\":{\"title\":\"PDF preview test\"}," + pdfs));
 
             Assert.True(X11.WaitForWindow("PDF preview test", 30000));
             Assert.False(answer.Wait(1000));
