@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
+using System.Text.RegularExpressions;
 using Weldetix.Common;
 using Weldetix.Common.JsonObject;
 using Xunit;
@@ -44,17 +46,40 @@ namespace Weldetix.Tests.Executer
         [Fact]
         public void PrintWithOptionsAnswersThePrintResult()
         {
-            using (ExecuterRun executer = new ExecuterRun())
+            // A second printer whose make and model holds quotes.
+            string ppd = Path.GetTempFileName();
+            File.WriteAllText(ppd, Regex.Replace(File.ReadAllText("/usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd"), @"\*NickName:.*", "*NickName: \"Generic \"Quoted\" PDF\""));
+            Process.Start("lpadmin", "-p QuotedPDF -E -v cups-pdf:/ -P " + ppd).WaitForExit();
+            try
             {
-                List<PrintOption> options = new List<PrintOption> { new PrintOption { PrnDrvName = "PDF", Copy = "2" } };
-                List<string> answer = executer.Send(new ExecuterRequestInfo { Opcode = "510", AbsoluteMRDPath = executer.Report("page 1", "page 2"), PrnOptionList = options });
+                using (ExecuterRun executer = new ExecuterRun())
+                {
+                    string report = executer.Report("page 1", "page 2");
+                    List<PrintOption> options = new List<PrintOption> { new PrintOption { PrnDrvName = "PDF", Copy = "2" }, new PrintOption { PrnDrvName = "QuotedPDF" } };
+                    List<string> answer = executer.Send(new ExecuterRequestInfo { Opcode = "510", AbsoluteMRDPath = report, PrnOptionList = options });
+                    // A printer that isn't there gets no result, not that of the earlier print.
+                    List<PrintOption> missing = new List<PrintOption> { new PrintOption { PrnDrvName = "NoSuchPrinter" }, new PrintOption { PrnDrvName = "PDF" } };
+                    List<string> again = executer.Send(new ExecuterRequestInfo { Opcode = "510", AbsoluteMRDPath = report, PrnOptionList = missing });
 
-                Assert.Equal(4, answer.Count);
-                Assert.Equal("3", answer[2]);
-                PrintResult result = JsonParser.DeserializeObject<PrintResult>(answer[3]);
-                Assert.Equal("PDF", result.PrintName);
-                Assert.Equal("2", result.NumCopy);
-                Assert.Equal("2", result.PageCount);
+                    Assert.Equal(4, answer.Count);
+                    Assert.Equal("3", answer[2]);
+                    string[] results = answer[3].Split('|');
+                    PrintResult result = JsonParser.DeserializeObject<PrintResult>(results[0]);
+                    Assert.Equal("PDF", result.PrintName);
+                    Assert.Equal("2", result.NumCopy);
+                    Assert.Equal("2", result.PageCount);
+                    Assert.Equal("Generic \"Quoted\" PDF", JsonParser.DeserializeObject<PrintResult>(results[1]).DriverName);
+                    Assert.Equal("", again[3].Split('|')[0]);
+                    Assert.Equal("PDF", JsonParser.DeserializeObject<PrintResult>(again[3].Split('|')[1]).PrintName);
+                }
+                // The 50 engines raise no print events: a print made is answered with an empty result.
+                using (ExecuterRun rd50 = new ExecuterRun("RD50"))
+                    Assert.Equal(new[] { "1", "", "3", "" }, rd50.Send(new ExecuterRequestInfo { Opcode = "510", AbsoluteMRDPath = rd50.Report("page 1"), PrnOptionList = new List<PrintOption> { new PrintOption { PrnDrvName = "PDF" } } }));
+            }
+            finally
+            {
+                Process.Start("lpadmin", "-x QuotedPDF").WaitForExit();
+                File.Delete(ppd);
             }
         }
 

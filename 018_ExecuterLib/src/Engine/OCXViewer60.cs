@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Web;
 using Weldetix.Common.JsonObject;
 using ExecuterLib.Parser;
 using System.Windows.Forms;
@@ -101,9 +102,10 @@ namespace ExecuterLib.Engine
         }
         private void ocx_PrintFinishedEx(object sender, AxCxviewer60Lib._DCxviewer60Events_PrintFinishedExEvent e)
         {
-            // Both fields are set here. Setting either one ends the Run() wait loop.
+            // Both fields are set here. Setting either one ends the Run() wait loop. The names are
+            // escaped for the JSON text.
             this.printerInfo = e.szPrinterName + "|" + e.szDriverName + "|" + e.nNumCopy + "|" + e.nPageCount + "|" + e.nResult;
-            this.printResult = string.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}", e.szPrinterName,e.szDriverName, e.nNumCopy, e.nPageCount, e.nResult);
+            this.printResult = string.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}", HttpUtility.JavaScriptStringEncode(e.szPrinterName), HttpUtility.JavaScriptStringEncode(e.szDriverName), e.nNumCopy, e.nPageCount, e.nResult);
             // A finished print ends the preview only in sync preview with print events enabled. It
             // does not end it if the print dialog was cancelled.
             if(this.isPreview && "sync".Equals(protocol) && this.usePrintEvent && !isPrintCancelButtonClicked) // preview 일 경우하면, Print finish 이벤트가 발생하는 경우 공문 프리뷰 모드를 종료한다.

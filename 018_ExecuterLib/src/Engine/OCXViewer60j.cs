@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Threading;
+using System.Web;
 using System.Windows.Forms;
 using Weldetix.Common.JsonObject;
 using ExecuterUtility;
@@ -124,7 +125,7 @@ namespace ExecuterLib.Engine {
         private void ocx_PrintFinishedEx(object sender, AxCxviewer60jLib._DCxviewer60jEvents_PrintFinishedExEvent e) {
             this.printerInfo = e.szPrinterName + "|" + e.szDriverName + "|" + e.nNumCopy + "|" + e.nPageCount + "|" + e.nResult;
             this.printResult = string.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}",
-                             e.szPrinterName, e.szDriverName, e.nNumCopy, e.nPageCount, e.nResult);
+                             HttpUtility.JavaScriptStringEncode(e.szPrinterName), HttpUtility.JavaScriptStringEncode(e.szDriverName), e.nNumCopy, e.nPageCount, e.nResult);
             if(isPreview && ("sync" == this.protocol) && usePrintEvent && !isPrintCancelButtonClicked)
                 this.previewClosed = true;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Threading;
+using System.Web;
 
 using System.Windows.Forms;
 
@@ -124,11 +125,11 @@ namespace ExecuterLib.Engine
 
         private void ocx_PrintFinishedEx(object sender, AxCxviewer60ruLib._DCxviewer60ruEvents_PrintFinishedExEvent e)
         {
-            // printerInfo is the signal that Run polls on; printResult is the JSON form. Values
-            // are inserted as-is without escaping.
+            // printerInfo is the signal that Run polls on; printResult is the JSON form, with the
+            // names escaped.
             printerInfo = e.szPrinterName + "|" + e.szDriverName + "|" + e.nNumCopy + "|" + e.nPageCount + "|" + e.nResult;
             printResult = String.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}",
-                                        e.szPrinterName, e.szDriverName, e.nNumCopy, e.nPageCount, e.nResult);
+                                        HttpUtility.JavaScriptStringEncode(e.szPrinterName), HttpUtility.JavaScriptStringEncode(e.szDriverName), e.nNumCopy, e.nPageCount, e.nResult);
             
             // A sync preview closes after a print only when the caller asked for print events and
             // the print was not cancelled from the print button.

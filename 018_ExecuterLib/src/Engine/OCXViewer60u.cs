@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
+using System.Web;
 
 using ExecuterUtility;
 using Weldetix.Common.JsonObject;
@@ -120,7 +121,7 @@ namespace ExecuterLib.Engine
             // GetPrinterInfo waits for this field.
             printerInfo = e.szPrinterName + "|" + e.szDriverName + "|" + e.nNumCopy + "|" + e.nPageCount + "|" + e.nResult;
             printResult = String.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}",
-                e.szPrinterName, e.szDriverName, e.nNumCopy, e.nPageCount, e.nResult);
+                HttpUtility.JavaScriptStringEncode(e.szPrinterName), HttpUtility.JavaScriptStringEncode(e.szDriverName), e.nNumCopy, e.nPageCount, e.nResult);
 
             // In a sync preview with print events enabled, a finished print ends the wait in
             // ClosedWait, unless the last print button action set the cancel flag.

@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using System.Diagnostics;
+using System.Web;
 using AxCxviewer70Lib;
 using ExecuterUtility;
 using Weldetix.Common.JsonObject;
@@ -128,10 +129,10 @@ namespace ExecuterLib.Engine
         {
             // Pipe-separated form read by GetPrinterInfo, e.g. "P1|D1|1|3|0".
             this.printerInfo = e.szPrinterName + "|" + e.szDriverName + "|" + e.nNumCopy + "|" + e.nPageCount + "|" + e.nResult;
-            // Printer and driver names go in unescaped, so a quote or backslash in either makes
-            // this text invalid JSON.
+            // Printer and driver names are escaped, so a quote or backslash in either stays valid
+            // JSON.
             this.printResult = string.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}",
-                                            e.szPrinterName, e.szDriverName, e.nNumCopy, e.nPageCount, e.nResult);
+                                            HttpUtility.JavaScriptStringEncode(e.szPrinterName), HttpUtility.JavaScriptStringEncode(e.szDriverName), e.nNumCopy, e.nPageCount, e.nResult);
             // In sync preview, a finished print ends the wait only when print events were
             // requested and the print was not cancelled from the button.
             if (isPreview && "sync".Equals(protocol) && usePrintEvent && !isPrintCancelButtonClicked)

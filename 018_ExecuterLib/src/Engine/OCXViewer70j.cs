@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
+using System.Web;
 
 namespace ExecuterLib.Engine
 {
@@ -112,7 +113,7 @@ namespace ExecuterLib.Engine
             // printerInfo is pipe-separated and printResult is JSON-like text; setting either one
             // ends the wait loop in Run.
             this.printerInfo = e.szPrinterName + "|" + e.szDriverName + "|" + e.nNumCopy + "|" + e.nPageCount + "|" + e.nResult;
-            this.printResult = String.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}", e.szPrinterName, e.szDriverName, e.nNumCopy, e.nPageCount, e.nResult);
+            this.printResult = String.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}", HttpUtility.JavaScriptStringEncode(e.szPrinterName), HttpUtility.JavaScriptStringEncode(e.szDriverName), e.nNumCopy, e.nPageCount, e.nResult);
             // In a sync preview with print events on, a finished print also ends ClosedWait,
             // unless the last print-button event was the cancel button.
             if (this.isPreview && "sync".Equals(this.protocol) && this.usePrintEvent && !isPrintCancelButtonClicked)

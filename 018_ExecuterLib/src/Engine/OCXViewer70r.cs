@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Web;
 using ExecuterUtility;
 using AxCxviewer70RLib;
 using System.Windows.Forms;
@@ -147,11 +148,11 @@ namespace ExecuterLib.Engine
 			// The order of these fields is part of the GetPrinterInfo result. A reader that splits
 			// on '|' depends on it.
 			this.printerInfo = e.szPrinterName + "|" + e.szDriverName + "|" + e.nNumCopy + "|" + e.nPageCount + "|" + e.nResult;
-			// The doubled braces emit literal JSON braces. Values are inserted unescaped, so a
-			// quote in a printer name would end up inside the JSON text as is.
+			// The doubled braces emit literal JSON braces. The names are escaped, so a quote or
+			// backslash in a printer name stays inside its JSON string.
 			this.printResult = string.Format(
 					  "{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}"
-					, e.szPrinterName, e.szDriverName, e.nNumCopy, e.nPageCount, e.nResult
+					, HttpUtility.JavaScriptStringEncode(e.szPrinterName), HttpUtility.JavaScriptStringEncode(e.szDriverName), e.nNumCopy, e.nPageCount, e.nResult
 				);
 			// A synchronous preview ends by itself after a print only when the print event option
 			// is on and the print button was not cancelled.

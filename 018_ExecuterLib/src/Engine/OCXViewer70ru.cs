@@ -3,6 +3,7 @@ namespace ExecuterLib.Engine
 	using System;
 	using System.ComponentModel;
 	using System.Drawing;
+	using System.Web;
 	using System.Windows.Forms;
 	using ExecuterUtility;
 	using Weldetix.Common.JsonObject;
@@ -121,9 +122,9 @@ namespace ExecuterLib.Engine
 			// This is the pipe-separated form read by GetPrinterInfo, for example "P1|D1|2|10|0"
 			// for 2 copies of 10 pages with result 0.
 			this.printerInfo = e.szPrinterName + "|" + e.szDriverName + "|" + e.nNumCopy + "|" + e.nPageCount + "|" + e.nResult;
-			// The values are inserted without escaping, so a quote in a printer or driver name
-			// ends up unescaped in the JSON text.
-			this.printResult = string.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}", e.szPrinterName, e.szDriverName, e.nNumCopy, e.nPageCount, e.nResult);
+			// The names are escaped, so a quote in a printer or driver name stays inside its JSON
+			// string.
+			this.printResult = string.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}", HttpUtility.JavaScriptStringEncode(e.szPrinterName), HttpUtility.JavaScriptStringEncode(e.szDriverName), e.nNumCopy, e.nPageCount, e.nResult);
 			// A finished print ends a sync preview only when the request asked for print events
 			// and the print dialog was not cancelled. Otherwise the preview stays open until the
 			// form is closed.

@@ -3,6 +3,7 @@ using AxCxviewer70ULib;
 using Weldetix.Common.JsonObject;
 using ExecuterUtility;
 using System;
+using System.Web;
 
 namespace ExecuterLib.Engine
 {
@@ -118,7 +119,7 @@ namespace ExecuterLib.Engine
             // Two forms of the same result are kept. GetPrinterInfo uses the pipe-joined text, for
             // example "P1|Drv|2|5|0". ClosedWait and getPrintResult use the JSON-style text.
             printerInfo = e.szPrinterName + "|" + e.szDriverName + "|" + e.nNumCopy + "|" + e.nPageCount + "|" + e.nResult;
-            printResult = string.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}", e.szPrinterName, e.szDriverName, e.nNumCopy, e.nPageCount, e.nResult);
+            printResult = string.Format("{{\"PrintName\":\"{0}\", \"DriverName\":\"{1}\", \"NumCopy\":\"{2}\", \"PageCount\":\"{3}\", \"Result\":\"{4}\"}}", HttpUtility.JavaScriptStringEncode(e.szPrinterName), HttpUtility.JavaScriptStringEncode(e.szDriverName), e.nNumCopy, e.nPageCount, e.nResult);
             // In a synchronous preview, a finished print ends the wait only when print events are
             // requested and the print dialog was not cancelled.
             if (isPreview && "sync".Equals(protocol) && usePrintEvent && !isPrintCancelButtonClicked)

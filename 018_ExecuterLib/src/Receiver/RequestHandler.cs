@@ -929,7 +929,7 @@ namespace ExecuterLib.Receiver
                 }
 
                 if (i > 0) buf.Append("|");
-                buf.AppendFormat("{0}", viewer.getPrintResult().Replace("\\", "\\\\"));
+                buf.AppendFormat("{0}", viewer.IsError() ? "" : viewer.getPrintResult());
                 if(!viewer.IsError()) printCnt++;
             }catch(Exception e){
                 EngineLog.Debug("[Executer] " + e.Message);
