@@ -113,9 +113,9 @@ namespace ExecuterLib.Engine
         }
         void ocx_PrintResult(object sender, AxCxviewer60Lib._DCxviewer60Events_PrintResultEvent e)
         {
-            // This assumes PrintFinishedEx already filled printResult. It drops the closing brace
-            // and adds a ResultEx field to the JSON text.
-            if(this.printResult.Length > 0 && this.printResult.EndsWith("}"))
+            // Once PrintFinishedEx has filled printResult, this drops the closing brace and adds a
+            // ResultEx field to the JSON text; before that it does nothing.
+            if(this.printResult != null && this.printResult.Length > 0 && this.printResult.EndsWith("}"))
             {
                 this.printResult = this.printResult.Remove(this.printResult.Length - 1);
                 this.printResult += string.Format(", \"ResultEx\":\"{0}\"}}", e.lRet);
@@ -375,9 +375,10 @@ namespace ExecuterLib.Engine
             thread.Start();
             Run();
             string result = this.printerInfo;
-            // printerInfo is cleared after it is read, so the next call waits for a new print.
-            // printResult is not cleared here.
+            // printerInfo and printResult are cleared once printerInfo is read, so the next call
+            // waits for a new print.
             this.printerInfo = null;
+            this.printResult = null;
             return result;
         }
 

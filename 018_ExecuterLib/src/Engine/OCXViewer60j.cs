@@ -131,12 +131,12 @@ namespace ExecuterLib.Engine {
         }
 
         /// <summary>
-        /// Expects PrintFinishedEx to have set printResult first. The closing brace is dropped and
+        /// Does nothing until PrintFinishedEx has set printResult. The closing brace is dropped and
         /// re-added after a new field, so {..."Result":"1"} becomes {..."Result":"1",
         /// "ResultEx":"0"}.
         /// </summary>
         private void ocx_PrintResult(object sender, AxCxviewer60jLib._DCxviewer60jEvents_PrintResultEvent e) {
-            if(printResult.Length > 0 && printResult.EndsWith("}")) {
+            if(printResult != null && printResult.Length > 0 && printResult.EndsWith("}")) {
                 printResult = printResult.Remove(printResult.Length - 1);
                 printResult += string.Format(", \"ResultEx\":\"{0}\"}}", e.lRet);
             }
@@ -324,9 +324,9 @@ namespace ExecuterLib.Engine {
         }
 
         /// <summary>
-        /// Waits until a print outcome exists or the engine reports an error. The info is then
-        /// cleared, so the next call waits for a new print. After an engine error it may return
-        /// null.
+        /// Waits until a print outcome exists or the engine reports an error. The info and the
+        /// result are then cleared, so the next call waits for a new print. After an engine error
+        /// it may return null.
         /// </summary>
         public String GetPrinterInfo() {
 
@@ -336,6 +336,7 @@ namespace ExecuterLib.Engine {
             Run();
             String tempInfo = printerInfo;
             printerInfo = null;
+            printResult = null;
             return tempInfo;
         }
 

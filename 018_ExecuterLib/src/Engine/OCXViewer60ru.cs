@@ -141,7 +141,7 @@ namespace ExecuterLib.Engine
         {
             // Adds ResultEx by replacing the closing brace, e.g. {...,"Result":"1"} becomes
             // {...,"Result":"1", "ResultEx":"0"}.
-            if (printResult.Length > 0 && printResult.EndsWith("}"))
+            if (printResult != null && printResult.Length > 0 && printResult.EndsWith("}"))
             {
                 printResult = printResult.Remove(printResult.Length - 1);
                 printResult += String.Format(", \"ResultEx\":\"{0}\"}}", e.lRet);

@@ -133,8 +133,8 @@ namespace ExecuterLib.Engine
 		{ 
             // This only extends a JSON object that the print-finished event has already built: the
             // closing brace is dropped and "ResultEx" is appended before it. A null printResult
-            // here throws.
-            if (printResult.Length > 0 && printResult.EndsWith("}"))
+            // is left as it is.
+            if (printResult != null && printResult.Length > 0 && printResult.EndsWith("}"))
             {
                 printResult = printResult.Remove(printResult.Length - 1);
                 printResult += String.Format(", \"ResultEx\":\"{0}\"}}", e.lRet);
@@ -395,10 +395,11 @@ namespace ExecuterLib.Engine
             thread.Start();
             Run();
 
-            // The field is cleared after it is read, so a later call waits for a new
+            // Both fields are cleared once the info is read, so a later call waits for a new
             // print-finished event rather than returning the old printer info.
             String printerInfo_copy = printerInfo;
             printerInfo = null;
+            printResult = null;
             EngineLog.Debug("[Executer] Printer Info: " + printerInfo_copy);
             return printerInfo_copy;
         }

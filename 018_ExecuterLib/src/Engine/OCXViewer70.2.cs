@@ -398,9 +398,10 @@ namespace ExecuterLib.Engine
             t.Start();
             Run();
             string temp = printerInfo;
-            // Cleared after reading so the next call waits for a new print instead of returning
-            // the previous printer info.
+            // Both are cleared after reading so the next call waits for a new print instead of
+            // returning the previous printer info.
             printerInfo = null;
+            printResult = null;
             EngineLog.Debug("[Executer] Printer Info: " + temp);
             return temp;
         }

@@ -123,9 +123,9 @@ namespace ExecuterLib.Engine
         private void ocx_PrintResult(object sender, AxCxviewer70jLib._DCxviewer70jEvents_PrintResultEvent e)
         {
             // Appends ResultEx by replacing the closing brace, e.g. {..."Result":"1"} becomes
-            // {..."Result":"1", "ResultEx":"0"}; this needs PrintFinishedEx to have filled
-            // printResult first.
-            if(this.printResult.Length > 0 && this.printResult.EndsWith("}")){
+            // {..."Result":"1", "ResultEx":"0"}; it does nothing until PrintFinishedEx has filled
+            // printResult.
+            if(this.printResult != null && this.printResult.Length > 0 && this.printResult.EndsWith("}")){
                 this.printResult = this.printResult.Remove(this.printResult.Length - 1);
                 this.printResult += String.Format(", \"ResultEx\":\"{0}\"}}", e.lRet);
             }
@@ -379,9 +379,10 @@ namespace ExecuterLib.Engine
             Run();
 
             String info = this.printerInfo;
-            // Cleared after reading so a later call waits for the next print rather than returning
-            // stale info.
+            // Both are cleared after reading so a later call waits for the next print rather than
+            // returning stale info.
             this.printerInfo = null;
+            this.printResult = null;
             ExecuterUtility.EngineLog.Debug("[Executer] Printer Info: " + info);
             return info;
         }

@@ -166,7 +166,7 @@ namespace ExecuterLib.Engine
 		{
 			// The closing brace is replaced so that ResultEx lands inside the same JSON object.
 			// Example: {"Result":"1"} becomes {"Result":"1", "ResultEx":"0"}.
-			if(printResult.Length > 0 && printResult.EndsWith("}"))
+			if(printResult != null && printResult.Length > 0 && printResult.EndsWith("}"))
 			{
 				printResult = printResult.Remove(printResult.Length - 1);
 				printResult += string.Format(", \"ResultEx\":\"{0}\"}}", e.lRet);
@@ -619,15 +619,16 @@ namespace ExecuterLib.Engine
 			t.Start();
 			this.Run();
 			string result = this.printerInfo;
-			// Cleared after reading, so a second call waits for a new print.
+			// Both are cleared after reading, so a second call waits for a new print.
 			this.printerInfo = null;
+			this.printResult = null;
 			EngineLog.Debug("[Executer] Printer Info: " + result);
 			return result;
 		}
 
 		/// <summary>
 		/// Waits the same way as GetPrinterInfo but keeps printResult, so later calls return the
-		/// same text until ClosedWait clears it.
+		/// same text until ClosedWait or GetPrinterInfo clears it.
 		/// </summary>
 		public string getPrintResult()
 		{

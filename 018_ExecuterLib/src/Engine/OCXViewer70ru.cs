@@ -139,7 +139,7 @@ namespace ExecuterLib.Engine
 			// This appends ResultEx inside the existing JSON object by dropping its closing brace
 			// and adding a new field plus brace. It only does so when the object text ends with
 			// "}".
-			if (printResult.Length > 0 && printResult.EndsWith("}")) 
+			if (printResult != null && printResult.Length > 0 && printResult.EndsWith("}")) 
 			{
 				printResult = printResult.Remove(printResult.Length-1);
 				printResult += string.Format(", \"ResultEx\":\"{0}\"}}", e.lRet);
@@ -404,9 +404,10 @@ namespace ExecuterLib.Engine
 			obj.Start();
 			Run();
 			string rtnPrinterInfo = printerInfo;
-			// printerInfo is cleared after reading, so the next call waits for a new print to
-			// finish.
+			// printerInfo and printResult are cleared after reading, so the next call waits for a
+			// new print to finish.
 			printerInfo = null;
+			printResult = null;
 			EngineLog.Debug("[Executer] Printer Info: " + rtnPrinterInfo);
 			return rtnPrinterInfo;
 		}

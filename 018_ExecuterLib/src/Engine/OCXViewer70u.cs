@@ -130,7 +130,7 @@ namespace ExecuterLib.Engine
         {
             // Splices a "ResultEx" field in before the closing brace. For example, {"Result":"0"}
             // becomes {"Result":"0", "ResultEx":"1"}.
-            if (printResult.Length > 0 && printResult.EndsWith("}"))
+            if (printResult != null && printResult.Length > 0 && printResult.EndsWith("}"))
             {
                 printResult = printResult.Remove(printResult.Length - 1);
                 printResult = printResult + string.Format(", \"ResultEx\":\"{0}\"}}", e.lRet);
@@ -390,8 +390,8 @@ namespace ExecuterLib.Engine
 
         /// <summary>
         /// Waits in Run on the calling thread until a print result, printer info, or an error
-        /// appears, polling every 500 ms. printerInfo is cleared after reading so the next print is
-        /// not reported as this one.
+        /// appears, polling every 500 ms. printerInfo and printResult are cleared after reading so
+        /// the next call waits for the next print.
         /// </summary>
         public String GetPrinterInfo()
         {
@@ -400,6 +400,7 @@ namespace ExecuterLib.Engine
             Run();
             String result = printerInfo;
             printerInfo = null;
+            printResult = null;
             EngineLog.Debug("[Executer] Printer Info: " + result);
             return result;
         }
