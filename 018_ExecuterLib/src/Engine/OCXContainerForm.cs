@@ -64,10 +64,10 @@ namespace ExecuterLib.Engine
             this.Text = option.Title;
             this.CenterToScreen();
             this.ShowIcon = true;
-            this.Visible = true;
-            // Stored after the form becomes visible; the Activate call below raises Activated,
-            // which applies it.
+            // Stored before the form becomes visible, so the activation that showing raises
+            // already applies it.
             this.ocxTopMost = option.TopMost;
+            this.Visible = true;
 
             this.Activate();
         }
