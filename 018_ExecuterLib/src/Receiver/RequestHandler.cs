@@ -590,10 +590,10 @@ namespace ExecuterLib.Receiver
             string[] exportTypes = exportTypeSource.Split(';');
             string[] filenames = filenameSource.Split(';');
 
-            bool ret = true;
             int saveResultFileCnt = 0;
             for (int i = 0; i < exportTypes.Length; i++)
             {
+                bool ret = true;
                 try
                 {
                     switch (exportTypes[i])

@@ -102,7 +102,7 @@ namespace ExecuterLib.Receiver
 
 			foreach (KeyValuePair<string, string> kvp in data)
 			{
-				sb.Append(kvp.Key.ToString()).Append(" : ").Append(kvp.Value.ToString()).Append("\n");
+				sb.Append(kvp.Key.ToString()).Append(" : ").Append(kvp.Value).Append("\n");
 			}
 
 			return sb.ToString();
