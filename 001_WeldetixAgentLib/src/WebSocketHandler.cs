@@ -255,7 +255,6 @@ namespace Weldetix.AgentLib
             {
                 byte[] buffer = new byte[2048];
                 int readedBytes = -1;
-                int totalReadBytes = 0;
                 int loop = 0;
                 // Returns once data has come or the peer has left (then the read gives nothing).
                 client.Client.Poll(-1, SelectMode.SelectRead);
@@ -273,8 +272,6 @@ namespace Weldetix.AgentLib
                             System.Threading.Thread.Sleep(500);
                             loop++;
                         }
-
-                        totalReadBytes += readedBytes;
                     }
                     catch
                     {
