@@ -69,23 +69,23 @@ namespace ExecuterLib.Receiver
 
                         ExecuterRequestInfo req_info = JsonParser.DeserializeObject<ExecuterRequestInfo>(File.ReadAllText(filename));
 
-						string errVal = RequestHandlerFactory.Instance().Run(req_info);
+						string result = RequestHandlerFactory.Instance().Run(req_info);
 
-						string[] errVals = Regex.Split(errVal??"", @"(PrintResult)|(APIResult)");
-						for (int i = 0; i < errVals.Length; i++)
+						string[] resultParts = Regex.Split(result??"", @"(PrintResult)|(APIResult)");
+						for (int i = 0; i < resultParts.Length; i++)
 						{
-							if (errVals[i].Equals("PrintResult"))
+							if (resultParts[i].Equals("PrintResult"))
 								WriteLine("3");		// RT_STRING_PRINT_RESULT
-							else if (errVals[i].Equals("APIResult"))
+							else if (resultParts[i].Equals("APIResult"))
 								WriteLine("2");		// RT_STRING_RESULT
 							else if (i==0)
                             {
                                 // 첫오류는 오류처리 된 부분이 없으므로 오류값을 돌려준다.
 								WriteLine("1");		// RT_STRING_ERROR
-                                WriteLine(errVals[i].Replace('\r', ' ').Replace('\n', ' '));
+                                WriteLine(resultParts[i].Replace('\r', ' ').Replace('\n', ' '));
                             }
 							else
-								WriteLine(errVals[i].Replace('\r', ' ').Replace('\n', ' '));
+								WriteLine(resultParts[i].Replace('\r', ' ').Replace('\n', ' '));
 						}
 					}
 				}
