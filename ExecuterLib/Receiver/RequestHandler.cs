@@ -127,7 +127,7 @@ namespace ExecuterLib.Receiver
             bool skip_param_decoding;
             List<ColumnInfo> runtimeInfos;
             List<APIInfo> requestApiList;
-            List<PrintOption> list;
+            List<PrintOption> printOptionList;
             PreviewOption preview_option;
 
             try
@@ -172,7 +172,7 @@ namespace ExecuterLib.Receiver
                 /* 요청목록-실행이후 RD MODULE 자동화 요청 */
                 requestApiList = req_data.APIList;
                 /* 인쇄옵션목록 (viewer.PrintTo() 이용시 필요) */
-                list = req_data.PrnOptionList;
+                printOptionList = req_data.PrnOptionList;
                 /* 미리보기옵션 */
                 preview_option = req_data.PreviewOption;
 
@@ -231,10 +231,10 @@ namespace ExecuterLib.Receiver
                         case "510": /* print to printer or pdf or image */
                         case "803":
                         case "512": /* print multi */
-                            rtnStr = PrintTo(list);
+                            rtnStr = PrintTo(printOptionList);
                             break;
                         case "511":
-                            PrintTo(list);
+                            PrintTo(printOptionList);
                             rtnStr = viewer.GetPrinterInfo();
                             break;
                         case "530": /* fax */
@@ -444,15 +444,15 @@ namespace ExecuterLib.Receiver
             }
         }
 
-        private String PrintTo(List<PrintOption> list)
+        private String PrintTo(List<PrintOption> printOptionList)
         {
             String printResult = null;
             try
             {
                 EngineLog.Info("[Executer] Start viewer.PrintTo()");
 
-                if (list == null || list.Count == 0) viewer.PrintTo();
-                else printResult = print(list);
+                if (printOptionList == null || printOptionList.Count == 0) viewer.PrintTo();
+                else printResult = print(printOptionList);
             }
             catch (Exception e)
             {
@@ -579,7 +579,7 @@ namespace ExecuterLib.Receiver
         {
             bool isClient = ExecuterConfig.ExecuterMode.Equals("ClientAgent") || ExecuterConfig.ExecuterMode.Equals("RemoteAgent") ? true : ExecuterConfig.ExecuterMode.Equals("ClientAgentLib");
             StringBuilder buf = new StringBuilder();
-            string _closedCountInfo = viewer.GetTotalPageNo() + "";
+            string pageCountInfo = viewer.GetTotalPageNo() + "";
             
             /* 1. Export할 타입 */
             string exportTypeSource = req_data.ExportType;
@@ -684,7 +684,7 @@ namespace ExecuterLib.Receiver
                             string ExportOpt1 = (req_data.ExportOpt1 != null ? req_data.ExportOpt1 : "0");
                             string ExportOpt2 = (req_data.ExportOpt2 != null ? req_data.ExportOpt2 : "");
                             EngineLog.Debug("[Executor] viewer.SaveAsCertPdfFile(" + filenames[i] + ", " + ExportOpt1 + ", " + ExportOpt2 + ")");
-                            _closedCountInfo = viewer.SaveAsCertPdfFile(filenames[i], filenames[i] + ".mml", Int32.Parse(ExportOpt1), ExportOpt2) + "," + _closedCountInfo;
+                            pageCountInfo = viewer.SaveAsCertPdfFile(filenames[i], filenames[i] + ".mml", Int32.Parse(ExportOpt1), ExportOpt2) + "," + pageCountInfo;
                             break;
 
                         case "odt":
@@ -735,7 +735,7 @@ namespace ExecuterLib.Receiver
                 throw new ExecuterException("16003", "Fail to export the file.");
             }
 
-            return (isClient ? buf.ToString() : _closedCountInfo);
+            return (isClient ? buf.ToString() : pageCountInfo);
         }
 
         private bool openFileWithSaveCsvFile(ExecuterRequestInfo req_data, string exportFilename) {
@@ -752,14 +752,14 @@ namespace ExecuterLib.Receiver
             return File.Exists(exportFilename);
         }
 
-        private String API(List<APIInfo> list)
+        private String API(List<APIInfo> apiList)
         {
-            if (list == null || list.Count == 0) throw new ExecuterException("16011", "Could not found required key : [apilist].");
+            if (apiList == null || apiList.Count == 0) throw new ExecuterException("16011", "Could not found required key : [apilist].");
             
             StringBuilder buffer = new StringBuilder("APIResult");
-            for (int i = 0; list != null && i < list.Count; i++)
+            for (int i = 0; apiList != null && i < apiList.Count; i++)
             {
-                APIInfo apiInfo = list[i];
+                APIInfo apiInfo = apiList[i];
 
                 string name = apiInfo.API;
                 string args = (apiInfo.Args != null) ? apiInfo.Args : "";
@@ -880,16 +880,16 @@ namespace ExecuterLib.Receiver
             return result;
         }
 
-        private String print(List<PrintOption> list)
+        private String print(List<PrintOption> printOptionList)
         {
             int printCnt = 0;
             StringBuilder buf = new StringBuilder("PrintResult");
             short copies = 1;
             short onebook = 1;
 
-            for(int i=0; i< list.Count; i++){ try
+            for(int i=0; i< printOptionList.Count; i++){ try
             {
-                PrintOption printOption = list[i];
+                PrintOption printOption = printOptionList[i];
                 copies = ArgumentParser.GetShort(printOption.Copy, (short) 1);
                 onebook = ArgumentParser.GetShort(printOption.Onebook, (short) 1);
                 short idx = -1;
