@@ -504,7 +504,7 @@ namespace ExecuterLib.Receiver
                 short flag = (req_data.FaxFlag != null) ? short.Parse(req_data.FaxFlag) : (short)0;
                 short pixel_depth = (req_data.FaxPixelDepth != null) ? short.Parse(req_data.FaxPixelDepth) : (short)0;
                 short reserved1 = (req_data.FaxReserved1 != null) ? short.Parse(req_data.FaxReserved1) : (short)0;
-                int reserved2 = (req_data.FaxReserved2 != null) ? Int32.Parse(req_data.FaxReserved2) : (int)0;
+                int reserved2 = (req_data.FaxReserved2 != null) ? Int32.Parse(req_data.FaxReserved2) : 0;
                 EngineLog.Debug("[Executer] viewer.SetSaveTiffOption(" + filename + ", " + format + ", " + flag + ", " + pixel_depth + ", " + reserved1 + ", " + reserved2 + ")");
                 ret = viewer.SaveAsFaxFormat(filename, format, flag, pixel_depth, reserved1, reserved2);
             }
@@ -788,7 +788,7 @@ namespace ExecuterLib.Receiver
                 
                 case "sendmailex2": 
                     const string NOTIFY_MESSAGE = "Check the attached file. Error occurred while creating the file.\r\n\r\n\r\n\r\n\r\n\r\n";
-                    result = viewer.SendMailEx2(ArgumentParser.GetShort(apiargList, 0, (short)0), ArgumentParser.Get(apiargList, 1), ArgumentParser.Get(apiargList, 2), String.Format("{0}{1}", (viewer.IsError() ? NOTIFY_MESSAGE : ""), ArgumentParser.Get(apiargList, 3)), ArgumentParser.Get(apiargList, 4), ArgumentParser.Get(apiargList, 5), ArgumentParser.Get(apiargList, 6), ArgumentParser.Get(apiargList, 7))+"";
+                    result = viewer.SendMailEx2(ArgumentParser.GetShort(apiargList, 0, 0), ArgumentParser.Get(apiargList, 1), ArgumentParser.Get(apiargList, 2), String.Format("{0}{1}", (viewer.IsError() ? NOTIFY_MESSAGE : ""), ArgumentParser.Get(apiargList, 3)), ArgumentParser.Get(apiargList, 4), ArgumentParser.Get(apiargList, 5), ArgumentParser.Get(apiargList, 6), ArgumentParser.Get(apiargList, 7))+"";
                     break;
                 case "getlocalinfo":
                     result = viewer.GetLocalInfo(ArgumentParser.Get(apiargList, 0), ArgumentParser.Get(apiargList, 1)); ;
@@ -798,23 +798,23 @@ namespace ExecuterLib.Receiver
                     result = totalPageNo+"";
                     break;
                 case "setprintinfo": 
-                    viewer.SetPrintInfo(ArgumentParser.Get(apiargList, 0), ArgumentParser.GetShort(apiargList, 1, (short)1), ArgumentParser.GetShort(apiargList, 2, (short)1), ArgumentParser.GetShort(apiargList, 3, (short)4));
+                    viewer.SetPrintInfo(ArgumentParser.Get(apiargList, 0), ArgumentParser.GetShort(apiargList, 1, 1), ArgumentParser.GetShort(apiargList, 2, 1), ArgumentParser.GetShort(apiargList, 3, 4));
                     result = ""; 
                     break;
                 case "setprint":
-                    viewer.SetPrint(ArgumentParser.GetShort(apiargList, 0, (short)1), ArgumentParser.GetShort(apiargList, 1, (short)1), ArgumentParser.GetShort(apiargList, 2, (short)1), ArgumentParser.GetShort(apiargList, 3, (short)0));
+                    viewer.SetPrint(ArgumentParser.GetShort(apiargList, 0, 1), ArgumentParser.GetShort(apiargList, 1, 1), ArgumentParser.GetShort(apiargList, 2, 1), ArgumentParser.GetShort(apiargList, 3, 0));
                     result = "";
                     break;
                 case "setprint2":
-                    viewer.SetPrint2(ArgumentParser.GetShort(apiargList, 0, (short)1), ArgumentParser.GetShort(apiargList, 1, (short)0), ArgumentParser.GetInt(apiargList, 2, 0), ArgumentParser.GetShort(apiargList, 3, (short)0));
+                    viewer.SetPrint2(ArgumentParser.GetShort(apiargList, 0, 1), ArgumentParser.GetShort(apiargList, 1, 0), ArgumentParser.GetInt(apiargList, 2, 0), ArgumentParser.GetShort(apiargList, 3, 0));
                     result = "";
                     break;
                 case "setprint3":
-                    viewer.SetPrint3(ArgumentParser.GetShort(apiargList, 0, (short)0));
+                    viewer.SetPrint3(ArgumentParser.GetShort(apiargList, 0, 0));
                     result = "";
                     break;
                 case "setprint4":
-                    viewer.SetPrint4(ArgumentParser.GetShort(apiargList, 0, (short)0), ArgumentParser.GetShort(apiargList, 1, (short)0), ArgumentParser.GetShort(apiargList, 2, (short)0));
+                    viewer.SetPrint4(ArgumentParser.GetShort(apiargList, 0, 0), ArgumentParser.GetShort(apiargList, 1, 0), ArgumentParser.GetShort(apiargList, 2, 0));
                     result = "";
                     break;
                 case "cmprint": 
@@ -840,13 +840,13 @@ namespace ExecuterLib.Receiver
                     result = result.Replace("\"", "'");
                     break;
                 case "disabletoolbar":
-                    viewer.DisableToolbar(ArgumentParser.GetShort(apiargList, 0, (short)0));
+                    viewer.DisableToolbar(ArgumentParser.GetShort(apiargList, 0, 0));
                     result = "";
                     break;
                 case "printdialogsimple": 
                     idx = ArgumentParser.Get(apiargList, 0);
                     EngineLog.Debug("[Executor] Start PrintDialogSimple (index[" + idx + "])");
-                    viewer.PrintDialogSimple(ArgumentParser.GetShort(apiargList, 0, (short)0), ArgumentParser.Get(apiargList, 1));
+                    viewer.PrintDialogSimple(ArgumentParser.GetShort(apiargList, 0, 0), ArgumentParser.Get(apiargList, 1));
                     EngineLog.Debug("[Executor] End PrintDialogSimple (index[{0}], result[{2}])");
                     result = viewer.getPrintResult();
                     result = result.Replace("\"", "'");
@@ -856,13 +856,13 @@ namespace ExecuterLib.Receiver
                     viewer.SetPrnPageList(pageList);
                     break;
                 case "setprntray":
-                    result = viewer.SetPrnTray(ArgumentParser.GetShort(apiargList, 0, (short)-1), ArgumentParser.Get(apiargList, 1)) + "";
+                    result = viewer.SetPrnTray(ArgumentParser.GetShort(apiargList, 0, -1), ArgumentParser.Get(apiargList, 1)) + "";
                     break;
                 case "saveasfaxformat":
-                    result = viewer.SaveAsFaxFormat(ArgumentParser.Get(apiargList, 0), ArgumentParser.GetShort(apiargList, 1, (short)0), ArgumentParser.GetShort(apiargList, 2, (short)0), ArgumentParser.GetShort(apiargList, 3, (short)0), ArgumentParser.GetShort(apiargList, 4, (short)0), ArgumentParser.GetInt(apiargList, 5, 0)) + "";
+                    result = viewer.SaveAsFaxFormat(ArgumentParser.Get(apiargList, 0), ArgumentParser.GetShort(apiargList, 1, 0), ArgumentParser.GetShort(apiargList, 2, 0), ArgumentParser.GetShort(apiargList, 3, 0), ArgumentParser.GetShort(apiargList, 4, 0), ArgumentParser.GetInt(apiargList, 5, 0)) + "";
                     break;
                 case "setsavetiffoption":
-                    viewer.SetSaveTiffOption(ArgumentParser.GetShort(apiargList, 0, (short)0), ArgumentParser.GetShort(apiargList, 1, (short)0), ArgumentParser.GetShort(apiargList, 2, (short)0), ArgumentParser.GetShort(apiargList, 3, (short)0), ArgumentParser.GetInt(apiargList, 4, 0) == 1);
+                    viewer.SetSaveTiffOption(ArgumentParser.GetShort(apiargList, 0, 0), ArgumentParser.GetShort(apiargList, 1, 0), ArgumentParser.GetShort(apiargList, 2, 0), ArgumentParser.GetShort(apiargList, 3, 0), ArgumentParser.GetInt(apiargList, 4, 0) == 1);
                     result = "";
                     break;
                 case "getreportinfo":
@@ -890,8 +890,8 @@ namespace ExecuterLib.Receiver
             for(int i=0; i< printOptionList.Count; i++){ try
             {
                 PrintOption printOption = printOptionList[i];
-                copies = ArgumentParser.GetShort(printOption.Copy, (short) 1);
-                onebook = ArgumentParser.GetShort(printOption.Onebook, (short) 1);
+                copies = ArgumentParser.GetShort(printOption.Copy, 1);
+                onebook = ArgumentParser.GetShort(printOption.Onebook, 1);
                 short idx = -1;
                 string trayName = (printOption.TrayName != null) ? printOption.TrayName.Trim() : "";
                 string strIdx = (printOption.TrayIndex != null) ? printOption.TrayIndex.Trim() : "";
@@ -901,7 +901,7 @@ namespace ExecuterLib.Receiver
                 /* 2. 인쇄 용지 설정 */
                 if(printOption.PrnPageList != null) viewer.SetPrnPageList(printOption.PrnPageList.Trim());
                 /* 3. 트레이명,트레이번호 설정 */
-                if (!strIdx.Equals("")) idx = ArgumentParser.GetShort(strIdx, (short) 1);
+                if (!strIdx.Equals("")) idx = ArgumentParser.GetShort(strIdx, 1);
                 if (idx >= 0 || !trayName.Equals("")) viewer.SetPrnTray(idx, trayName);
                 /* 4. 인쇄할 페이지 범위 설정 */
                 if (printOption.PageRange != null && !printOption.PageRange.Trim().Equals("")) viewer.SetPrintPage(3, printOption.PageRange.Trim());
