@@ -10,7 +10,7 @@ namespace ExecuterUtility
         /// <summary>
         /// One shared UTF-8 writer on standard output, used by all callers.
         /// </summary>
-        private static StreamWriter wrtier = new StreamWriter(Console.OpenStandardOutput(), Encoding.UTF8);
+        private static StreamWriter writer = new StreamWriter(Console.OpenStandardOutput(), Encoding.UTF8);
 
         public enum Position
         {
@@ -24,9 +24,9 @@ namespace ExecuterUtility
             {
                 // Each result is framed between 0x05 and 0x06 characters so the reader can split
                 // the results apart.
-                wrtier.WriteLine("{0}{1}{2}", (char)Position.MML_START, message, (char)Position.MML_END);
+                writer.WriteLine("{0}{1}{2}", (char)Position.MML_START, message, (char)Position.MML_END);
                 // Flushed every time so the reader sees each result immediately.
-                wrtier.Flush();
+                writer.Flush();
             }
             catch (Exception e)
             {

@@ -15,7 +15,7 @@ namespace ExecuterUtility
         /// <summary>
         /// Framed log records go to standard error, kept apart from results on standard output.
         /// </summary>
-        StreamWriter wrtier = new StreamWriter(Console.OpenStandardError(), Encoding.UTF8);
+        StreamWriter writer = new StreamWriter(Console.OpenStandardError(), Encoding.UTF8);
 
         public override void Log(string message, Level level, Exception e, int pid)
         {
@@ -26,8 +26,8 @@ namespace ExecuterUtility
                 if (e != null)
                     message = message + Environment.NewLine + e.ToString();
 
-                wrtier.WriteLine("{0}{1}{2}{3,-5}{4}{5}{6}", (char)Position.LOG_START, (int)level, "[PID=", pid, "]", message, (char)Position.LOG_END);
-                wrtier.Flush();
+                writer.WriteLine("{0}{1}{2}{3,-5}{4}{5}{6}", (char)Position.LOG_START, (int)level, "[PID=", pid, "]", message, (char)Position.LOG_END);
+                writer.Flush();
             }
             catch (Exception exception)
             {
