@@ -164,11 +164,11 @@ namespace Weldetix.AgentLib
 
         private static void unProcessMrdInfo(MRDInfo info, int encType)
         {
-            info.MRDPath = !string.IsNullOrEmpty(info.MRDPath) ? A.unProcess(info.MRDPath, encType).Trim() : info.MRDPath;
-            info.MRDParam = !string.IsNullOrEmpty(info.MRDParam) ? A.unProcess(info.MRDParam, encType).Trim() : info.MRDParam;
-            info.MMLPath = !string.IsNullOrEmpty(info.MMLPath) ? A.unProcess(info.MMLPath, encType).Trim() : info.MMLPath;
-            info.RData = !string.IsNullOrEmpty(info.RData) ? A.unProcess(info.RData, encType).Trim() : info.RData;
-            info.MMLData = !string.IsNullOrEmpty(info.MMLData) ? A.unProcess(info.MMLData, encType).Trim() : info.MMLData;
+            info.MRDPath = !string.IsNullOrEmpty(info.MRDPath) ? FieldEncoding.unProcess(info.MRDPath, encType).Trim() : info.MRDPath;
+            info.MRDParam = !string.IsNullOrEmpty(info.MRDParam) ? FieldEncoding.unProcess(info.MRDParam, encType).Trim() : info.MRDParam;
+            info.MMLPath = !string.IsNullOrEmpty(info.MMLPath) ? FieldEncoding.unProcess(info.MMLPath, encType).Trim() : info.MMLPath;
+            info.RData = !string.IsNullOrEmpty(info.RData) ? FieldEncoding.unProcess(info.RData, encType).Trim() : info.RData;
+            info.MMLData = !string.IsNullOrEmpty(info.MMLData) ? FieldEncoding.unProcess(info.MMLData, encType).Trim() : info.MMLData;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace Weldetix.Common.JsonObject
         [JsonProperty("requestId")] public string RequestId { get; set; }
         [JsonProperty("userName")] public string UserName { get; set; }
         /// <summary>
-        /// -1: the fields are plain; 0 and above: MRDInfo fields are encoded (Enc.A).
+        /// -1: the fields are plain; 0 and above: MRDInfo fields are encoded (Enc.FieldEncoding).
         /// </summary>
         [JsonProperty("encType")] public int EncType { get; set; } = -1;
         [JsonProperty("mrdList")] public List<MRDInfo> MRDList { get; set; }

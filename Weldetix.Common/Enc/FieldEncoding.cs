@@ -3,7 +3,7 @@ using System.Text;
 
 namespace Weldetix.Common.Enc
 {
-    public class A
+    public class FieldEncoding
     {
         /// <summary>
         /// Decodes a request field that the web page encoded: every encType (0 and above) is Base64
