@@ -9,7 +9,7 @@ namespace Weldetix.ClientAgent
         private System.Windows.Forms.NotifyIcon trayIcon;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem closeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem versionInfoToolStriptMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem versionInfoToolStripMenuItem;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -37,7 +37,7 @@ namespace Weldetix.ClientAgent
             this.trayIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.closeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.versionInfoToolStriptMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.versionInfoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -55,7 +55,7 @@ namespace Weldetix.ClientAgent
             // contextMenuStrip
             // 
             this.contextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.versionInfoToolStriptMenuItem,
+            this.versionInfoToolStripMenuItem,
             this.closeToolStripMenuItem});
             this.contextMenuStrip.Name = "contextMenuStrip";
             this.contextMenuStrip.Size = new System.Drawing.Size(104, 26);
@@ -67,12 +67,12 @@ namespace Weldetix.ClientAgent
             this.closeToolStripMenuItem.Text = "Close";
             this.closeToolStripMenuItem.Click += new System.EventHandler(this.closeToolStripMenuItem_Click);
             // 
-            // versionInfoToolStriptMenuItem
+            // versionInfoToolStripMenuItem
             // 
-            this.versionInfoToolStriptMenuItem.Name = "versionInfoToolStriptMenuItem";
-            this.versionInfoToolStriptMenuItem.Size = new System.Drawing.Size(103, 22);
-            this.versionInfoToolStriptMenuItem.Text = "Version";
-            this.versionInfoToolStriptMenuItem.Click += new System.EventHandler(this.versionInfoToolStrip_Click);
+            this.versionInfoToolStripMenuItem.Name = "versionInfoToolStripMenuItem";
+            this.versionInfoToolStripMenuItem.Size = new System.Drawing.Size(103, 22);
+            this.versionInfoToolStripMenuItem.Text = "Version";
+            this.versionInfoToolStripMenuItem.Click += new System.EventHandler(this.versionInfoToolStrip_Click);
             // 
             // ClientAgentForm
             // 

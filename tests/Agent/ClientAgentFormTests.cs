@@ -39,7 +39,7 @@ namespace Weldetix.Tests.Agent
             Assert.False((bool)form.Invoke(new Func<bool>(() => tip.InvokeRequired)));
 
             // The menu items are clicked through the tray form's message loop.
-            Assert.True(form.BeginInvoke(new Action(() => GetItem(form, "versionInfoToolStriptMenuItem").PerformClick())).AsyncWaitHandle.WaitOne(10000));
+            Assert.True(form.BeginInvoke(new Action(() => GetItem(form, "versionInfoToolStripMenuItem").PerformClick())).AsyncWaitHandle.WaitOne(10000));
             VersionInfoForm info = Assert.Single(Application.OpenForms.OfType<VersionInfoForm>());
             Assert.Contains("Agent version  : 1.0.0.0", info.Controls[0].Text);
             Assert.Contains("Engine version : " + ExecuterLib.Receiver.RequestHandler.getOcxVersion(AgentConfig.OcxVersion), info.Controls[0].Text);
