@@ -104,7 +104,7 @@ namespace Cxviewer70ULib
 					// compares target and method, so a new delegate built from the same instance
 					// method still matches.
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrevDocButtonFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrevDocButtonFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrevDocButtonFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						// Unadvise needs the connection point, so it runs before the connection
@@ -173,7 +173,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_NoDataReturnedFromQueryDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_NoDataReturnedFromQueryDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_NoDataReturnedFromQueryDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -231,7 +231,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ReportFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ReportFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ReportFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -289,7 +289,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ViewHwpFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ViewHwpFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ViewHwpFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -347,7 +347,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_SaveFileFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_SaveFileFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_SaveFileFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -405,7 +405,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrintFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrintFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrintFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -463,7 +463,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_SaveSubPagesFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_SaveSubPagesFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_SaveSubPagesFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -521,7 +521,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ViewPDFFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ViewPDFFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ViewPDFFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -579,7 +579,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ViewPptFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ViewPptFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ViewPptFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -637,7 +637,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ViewWordFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ViewWordFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ViewWordFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -695,7 +695,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrintResultDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrintResultDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrintResultDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -753,7 +753,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_NotMatchPrinterDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_NotMatchPrinterDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_NotMatchPrinterDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -810,7 +810,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PosPrintResultDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PosPrintResultDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PosPrintResultDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -867,7 +867,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_TFPrintResultDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_TFPrintResultDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_TFPrintResultDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -925,7 +925,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ToolbarButtonClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ToolbarButtonClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ToolbarButtonClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -983,7 +983,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_RdOnTraceDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_RdOnTraceDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_RdOnTraceDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1041,7 +1041,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_SaveFirstPageFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_SaveFirstPageFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_SaveFirstPageFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1098,7 +1098,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_SaveLastPageFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_SaveLastPageFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_SaveLastPageFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1156,7 +1156,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_SavePageFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_SavePageFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_SavePageFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1214,7 +1214,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ChartOnMouseSeriesDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ChartOnMouseSeriesDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ChartOnMouseSeriesDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1271,7 +1271,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ChartClickSeriesDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ChartClickSeriesDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ChartClickSeriesDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1328,7 +1328,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_WAFocusOutDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_WAFocusOutDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_WAFocusOutDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1385,7 +1385,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_LogTraceDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_LogTraceDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_LogTraceDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1442,7 +1442,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrintFinishedExDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrintFinishedExDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrintFinishedExDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1500,7 +1500,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_OpenPopupWindowDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_OpenPopupWindowDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_OpenPopupWindowDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1557,7 +1557,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_SubmitFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_SubmitFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_SubmitFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1614,7 +1614,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_WriteMmlDocumentMsgDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_WriteMmlDocumentMsgDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_WriteMmlDocumentMsgDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1672,7 +1672,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_WriteMmlPageFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_WriteMmlPageFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_WriteMmlPageFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1729,7 +1729,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_WriteMmlHeadFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_WriteMmlHeadFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_WriteMmlHeadFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1786,7 +1786,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_WriteMmlFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_WriteMmlFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_WriteMmlFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1843,7 +1843,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_WAFocusOutExDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_WAFocusOutExDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_WAFocusOutExDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1899,7 +1899,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_DownloadFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_DownloadFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_DownloadFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -1957,7 +1957,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2015,7 +2015,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_NextPageButtonClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_NextPageButtonClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_NextPageButtonClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2072,7 +2072,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_LastPageButtonClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_LastPageButtonClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_LastPageButtonClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2129,7 +2129,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_FirstPageButtonClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_FirstPageButtonClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_FirstPageButtonClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2186,7 +2186,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrevPageButtonClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrevPageButtonClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrevPageButtonClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2243,7 +2243,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_FileSaveAsDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_FileSaveAsDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_FileSaveAsDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2299,7 +2299,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ZoomInDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ZoomInDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ZoomInDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2355,7 +2355,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ZoomOutDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ZoomOutDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ZoomOutDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2412,7 +2412,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrintSetupButtonClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrintSetupButtonClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrintSetupButtonClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2468,7 +2468,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrintButtonClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrintButtonClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrintButtonClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2525,7 +2525,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_FirstPageButtonFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_FirstPageButtonFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_FirstPageButtonFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2582,7 +2582,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_FileSaveAsFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_FileSaveAsFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_FileSaveAsFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2640,7 +2640,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_LastPageButtonFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_LastPageButtonFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_LastPageButtonFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2697,7 +2697,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_NextPageButtonFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_NextPageButtonFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_NextPageButtonFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2755,7 +2755,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrevPageButtonFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrevPageButtonFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrevPageButtonFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2811,7 +2811,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrintButtonFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrintButtonFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrintButtonFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2869,7 +2869,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrintSetupButtonFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrintSetupButtonFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrintSetupButtonFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2925,7 +2925,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ZoomInFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ZoomInFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ZoomInFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -2982,7 +2982,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ZoomOutFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ZoomOutFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ZoomOutFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3038,7 +3038,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ViewExcelFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ViewExcelFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ViewExcelFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3094,7 +3094,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_FileOpenFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_FileOpenFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_FileOpenFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3151,7 +3151,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_HttpDataFileSavedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_HttpDataFileSavedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_HttpDataFileSavedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3208,7 +3208,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_HlinkClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_HlinkClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_HlinkClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3264,7 +3264,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ZoomDefaultDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ZoomDefaultDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ZoomDefaultDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3321,7 +3321,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ZoomDefaultFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ZoomDefaultFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ZoomDefaultFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3377,7 +3377,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ZoomPageDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ZoomPageDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ZoomPageDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3434,7 +3434,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ZoomPageFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ZoomPageFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ZoomPageFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3491,7 +3491,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_ServerPrintFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_ServerPrintFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_ServerPrintFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3548,7 +3548,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_NextDocButtonClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_NextDocButtonClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_NextDocButtonClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3605,7 +3605,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_PrevDocButtonClickedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_PrevDocButtonClickedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_PrevDocButtonClickedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
@@ -3662,7 +3662,7 @@ namespace Cxviewer70ULib
 					_DCxviewer70uEvents_SinkHelper _DCxviewer70uEvents_SinkHelper = (_DCxviewer70uEvents_SinkHelper)m_aEventSinkHelpers[intIndex];
 
 					if ((_DCxviewer70uEvents_SinkHelper.m_NextDocButtonFinishedDelegate != null) && 
-					    (_DCxviewer70uEvents_SinkHelper.m_NextDocButtonFinishedDelegate.Equals((object) handler)))
+					    (_DCxviewer70uEvents_SinkHelper.m_NextDocButtonFinishedDelegate.Equals(handler)))
 					{
 						m_aEventSinkHelpers.RemoveAt(intIndex);
 						m_ConnectionPoint.Unadvise(_DCxviewer70uEvents_SinkHelper.m_dwCookie);
