@@ -32,15 +32,13 @@ namespace Cxviewer70ULib
 			// Looks up the component's event connection point and starts an empty helper list.
 			// Callers run it only while no connection point is held, when the list is also null,
 			// so no live helper is ever discarded.
-			IConnectionPoint tmpConnectionPoint = null;
 			// Interface ID used for the lookup. It must match the event interface the sink helpers
 			// implement, or Advise fails.
 			Guid CLSID__DCxviewer70uEvents = new Guid(0x6d75a932, 0x2e7b, 0x4af2, 0x9e, 0x63, 0x6f, 0x51, 0xb1, 0x54, 0x81, 0x32);
 			// If the container has no connection point for this ID, interop raises the failing
 			// HRESULT as an exception. Both fields then stay null, and the next add retries the
 			// lookup.
-			m_ConnectionPointContainer.FindConnectionPoint(ref CLSID__DCxviewer70uEvents, out tmpConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)tmpConnectionPoint;
+			m_ConnectionPointContainer.FindConnectionPoint(ref CLSID__DCxviewer70uEvents, out m_ConnectionPoint);
 			// A fresh list per connection point, so cookies from a connection point that was
 			// already released are never mixed with new ones.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
