@@ -184,9 +184,9 @@ namespace Cxviewer70ULib {
         /// Both arguments are forwarded unchanged. No argument is checked or converted anywhere in
         /// this class, so a null string reaches the handler as null.
         /// </summary>
-        public void SaveFileFinished(string a, int b) {
+        public void SaveFileFinished(string szFileName, int lType) {
             if ((this.m_SaveFileFinishedDelegate != null)) {
-                this.m_SaveFileFinishedDelegate(a, b);
+                this.m_SaveFileFinishedDelegate(szFileName, lType);
             }
         }
         
@@ -200,9 +200,9 @@ namespace Cxviewer70ULib {
         /// There are three values here, a string and two ints, passed in the order received. The
         /// handler's parameters must keep that same order.
         /// </summary>
-        public void SaveSubPagesFinished(string a, int b, int c) {
+        public void SaveSubPagesFinished(string szFileName, int current, int total) {
             if ((this.m_SaveSubPagesFinishedDelegate != null)) {
-                this.m_SaveSubPagesFinishedDelegate(a, b, c);
+                this.m_SaveSubPagesFinishedDelegate(szFileName, current, total);
             }
         }
         
@@ -227,21 +227,21 @@ namespace Cxviewer70ULib {
         /// <summary>
         /// The int is passed through as is. This class gives it no meaning and sets no range on it.
         /// </summary>
-        public void PrintResult(int a) {
+        public void PrintResult(int lRet) {
             if ((this.m_PrintResultDelegate != null)) {
-                this.m_PrintResultDelegate(a);
+                this.m_PrintResultDelegate(lRet);
             }
         }
         
-        public void NotMatchPrinter(string a) {
+        public void NotMatchPrinter(string szPrinterName) {
             if ((this.m_NotMatchPrinterDelegate != null)) {
-                this.m_NotMatchPrinterDelegate(a);
+                this.m_NotMatchPrinterDelegate(szPrinterName);
             }
         }
         
-        public void PosPrintResult(int a) {
+        public void PosPrintResult(int lRet) {
             if ((this.m_PosPrintResultDelegate != null)) {
-                this.m_PosPrintResultDelegate(a);
+                this.m_PosPrintResultDelegate(lRet);
             }
         }
         
@@ -249,15 +249,15 @@ namespace Cxviewer70ULib {
         /// Both ints are forwarded in order. Swapping them in the handler call would change what
         /// the handler receives without any compile error, because the types match.
         /// </summary>
-        public void TFPrintResult(int a, int b) {
+        public void TFPrintResult(int nPage, int nLine) {
             if ((this.m_TFPrintResultDelegate != null)) {
-                this.m_TFPrintResultDelegate(a, b);
+                this.m_TFPrintResultDelegate(nPage, nLine);
             }
         }
         
-        public void ToolbarButtonClicked(int a) {
+        public void ToolbarButtonClicked(int nButtonID) {
             if ((this.m_ToolbarButtonClickedDelegate != null)) {
-                this.m_ToolbarButtonClickedDelegate(a);
+                this.m_ToolbarButtonClickedDelegate(nButtonID);
             }
         }
         
@@ -265,27 +265,27 @@ namespace Cxviewer70ULib {
         /// The trace text is forwarded as received. An empty or null string still reaches the
         /// handler.
         /// </summary>
-        public void RdOnTrace(string a) {
+        public void RdOnTrace(string szRdOnTrace) {
             if ((this.m_RdOnTraceDelegate != null)) {
-                this.m_RdOnTraceDelegate(a);
+                this.m_RdOnTraceDelegate(szRdOnTrace);
             }
         }
         
-        public void SaveFirstPageFinished(string a, int b) {
+        public void SaveFirstPageFinished(string szFileName, int nPageNo) {
             if ((this.m_SaveFirstPageFinishedDelegate != null)) {
-                this.m_SaveFirstPageFinishedDelegate(a, b);
+                this.m_SaveFirstPageFinishedDelegate(szFileName, nPageNo);
             }
         }
         
-        public void SaveLastPageFinished(string a, int b) {
+        public void SaveLastPageFinished(string szFileName, int nPageNo) {
             if ((this.m_SaveLastPageFinishedDelegate != null)) {
-                this.m_SaveLastPageFinishedDelegate(a, b);
+                this.m_SaveLastPageFinishedDelegate(szFileName, nPageNo);
             }
         }
         
-        public void SavePageFinished(string a, int b) {
+        public void SavePageFinished(string szFileName, int nPageNo) {
             if ((this.m_SavePageFinishedDelegate != null)) {
-                this.m_SavePageFinishedDelegate(a, b);
+                this.m_SavePageFinishedDelegate(szFileName, nPageNo);
             }
         }
         
@@ -293,9 +293,9 @@ namespace Cxviewer70ULib {
         /// The three strings are forwarded in order. Because all three share one type, reordering
         /// them here would still compile but would change what the handler receives.
         /// </summary>
-        public void ChartOnMouseSeries(string a, string b, string c) {
+        public void ChartOnMouseSeries(string szLabel, string szLegend, string szVal) {
             if ((this.m_ChartOnMouseSeriesDelegate != null)) {
-                this.m_ChartOnMouseSeriesDelegate(a, b, c);
+                this.m_ChartOnMouseSeriesDelegate(szLabel, szLegend, szVal);
             }
         }
         
@@ -303,9 +303,9 @@ namespace Cxviewer70ULib {
         /// This has the same three-string shape as ChartOnMouseSeries but uses its own field, so
         /// the two handlers are registered separately.
         /// </summary>
-        public void ChartClickSeries(string a, string b, string c) {
+        public void ChartClickSeries(string szLabel, string szLegend, string szVal) {
             if ((this.m_ChartClickSeriesDelegate != null)) {
-                this.m_ChartClickSeriesDelegate(a, b, c);
+                this.m_ChartClickSeriesDelegate(szLabel, szLegend, szVal);
             }
         }
         
@@ -319,9 +319,9 @@ namespace Cxviewer70ULib {
         /// The int comes before the string here. This differs from RdOnTrace, which carries only a
         /// string.
         /// </summary>
-        public void LogTrace(int a, string b) {
+        public void LogTrace(int nLogLevel, string szLogMessage) {
             if ((this.m_LogTraceDelegate != null)) {
-                this.m_LogTraceDelegate(a, b);
+                this.m_LogTraceDelegate(nLogLevel, szLogMessage);
             }
         }
         
@@ -329,9 +329,9 @@ namespace Cxviewer70ULib {
         /// Six arguments of mixed types are passed through in their received order. The handler
         /// signature must match this order: string, string, int, int, int, string.
         /// </summary>
-        public void PrintFinishedEx(string a, string b, int c, int d, int e, string f) {
+        public void PrintFinishedEx(string szPrinterName, string szDriverName, int nNumCopy, int nPageCount, int nResult, string szReserved) {
             if ((this.m_PrintFinishedExDelegate != null)) {
-                this.m_PrintFinishedExDelegate(a, b, c, d, e, f);
+                this.m_PrintFinishedExDelegate(szPrinterName, szDriverName, nNumCopy, nPageCount, nResult, szReserved);
             }
         }
         
@@ -339,9 +339,9 @@ namespace Cxviewer70ULib {
         /// The string is followed by four ints, all forwarded unchanged. The handler must take them
         /// in the same order.
         /// </summary>
-        public void OpenPopupWindow(string a, int b, int c, int d, int e) {
+        public void OpenPopupWindow(string url, int top, int left, int width, int height) {
             if ((this.m_OpenPopupWindowDelegate != null)) {
-                this.m_OpenPopupWindowDelegate(a, b, c, d, e);
+                this.m_OpenPopupWindowDelegate(url, top, left, width, height);
             }
         }
         
@@ -349,15 +349,15 @@ namespace Cxviewer70ULib {
         /// Here the int comes first and the two strings follow. This is the reverse of the
         /// string-then-int order used by the save events.
         /// </summary>
-        public void SubmitFinished(int a, string b, string c) {
+        public void SubmitFinished(int lRet, string szError, string szReserved) {
             if ((this.m_SubmitFinishedDelegate != null)) {
-                this.m_SubmitFinishedDelegate(a, b, c);
+                this.m_SubmitFinishedDelegate(lRet, szError, szReserved);
             }
         }
         
-        public void WriteMmlDocumentMsg(string a) {
+        public void WriteMmlDocumentMsg(string szMMLString) {
             if ((this.m_WriteMmlDocumentMsgDelegate != null)) {
-                this.m_WriteMmlDocumentMsgDelegate(a);
+                this.m_WriteMmlDocumentMsgDelegate(szMMLString);
             }
         }
         
@@ -365,9 +365,9 @@ namespace Cxviewer70ULib {
         /// The second and third values are 64-bit longs, not ints. The handler delegate must
         /// declare them as long, or the call will not compile.
         /// </summary>
-        public void WriteMmlPageFinished(int a, long b, long c) {
+        public void WriteMmlPageFinished(int mmlPageNum, long startOffset, long endOffset) {
             if ((this.m_WriteMmlPageFinishedDelegate != null)) {
-                this.m_WriteMmlPageFinishedDelegate(a, b, c);
+                this.m_WriteMmlPageFinishedDelegate(mmlPageNum, startOffset, endOffset);
             }
         }
         
@@ -375,15 +375,15 @@ namespace Cxviewer70ULib {
         /// This has the same int, long, long shape as WriteMmlPageFinished but a separate field, so
         /// each needs its own registration.
         /// </summary>
-        public void WriteMmlHeadFinished(int a, long b, long c) {
+        public void WriteMmlHeadFinished(int mmlDocIndex, long startOffset, long endOffset) {
             if ((this.m_WriteMmlHeadFinishedDelegate != null)) {
-                this.m_WriteMmlHeadFinishedDelegate(a, b, c);
+                this.m_WriteMmlHeadFinishedDelegate(mmlDocIndex, startOffset, endOffset);
             }
         }
         
-        public void WriteMmlFinished(int a) {
+        public void WriteMmlFinished(int mmlNumPage) {
             if ((this.m_WriteMmlFinishedDelegate != null)) {
-                this.m_WriteMmlFinishedDelegate(a);
+                this.m_WriteMmlFinishedDelegate(mmlNumPage);
             }
         }
         
@@ -391,9 +391,9 @@ namespace Cxviewer70ULib {
         /// This is the argument-carrying form of WAFocusOut. The two stored handlers are
         /// independent, and which one is called depends on which event method is invoked.
         /// </summary>
-        public void WAFocusOutEx(int a, string b) {
+        public void WAFocusOutEx(int keykind, string szReserved) {
             if ((this.m_WAFocusOutExDelegate != null)) {
-                this.m_WAFocusOutExDelegate(a, b);
+                this.m_WAFocusOutExDelegate(keykind, szReserved);
             }
         }
         
@@ -497,9 +497,9 @@ namespace Cxviewer70ULib {
         /// Unlike the other button-finished events, this one carries an int, which is forwarded
         /// unchanged.
         /// </summary>
-        public void PrintButtonFinished(int a) {
+        public void PrintButtonFinished(int g_pFinish) {
             if ((this.m_PrintButtonFinishedDelegate != null)) {
-                this.m_PrintButtonFinishedDelegate(a);
+                this.m_PrintButtonFinishedDelegate(g_pFinish);
             }
         }
         
@@ -536,9 +536,9 @@ namespace Cxviewer70ULib {
         /// <summary>
         /// The single string is forwarded as received.
         /// </summary>
-        public void HttpDataFileSaved(string a) {
+        public void HttpDataFileSaved(string FileName) {
             if ((this.m_HttpDataFileSavedDelegate != null)) {
-                this.m_HttpDataFileSavedDelegate(a);
+                this.m_HttpDataFileSavedDelegate(FileName);
             }
         }
         
@@ -546,9 +546,9 @@ namespace Cxviewer70ULib {
         /// The three strings are forwarded in order. As with the chart events, a wrong order here
         /// would still compile.
         /// </summary>
-        public void HlinkClicked(string a, string b, string c) {
+        public void HlinkClicked(string szTarget, string szURL, string szParams) {
             if ((this.m_HlinkClickedDelegate != null)) {
-                this.m_HlinkClickedDelegate(a, b, c);
+                this.m_HlinkClickedDelegate(szTarget, szURL, szParams);
             }
         }
         
@@ -579,9 +579,9 @@ namespace Cxviewer70ULib {
         /// <summary>
         /// The int result is forwarded unchanged to the server-print handler.
         /// </summary>
-        public void ServerPrintFinished(int a) {
+        public void ServerPrintFinished(int nPrintFinish) {
             if ((this.m_ServerPrintFinishedDelegate != null)) {
-                this.m_ServerPrintFinishedDelegate(a);
+                this.m_ServerPrintFinishedDelegate(nPrintFinish);
             }
         }
         
