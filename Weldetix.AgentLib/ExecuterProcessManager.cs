@@ -81,10 +81,10 @@ namespace Weldetix.AgentLib
 
 				if (process != null)
 				{
-					AgentResponseInfo aContextData = process.Invoke(filePath);
+					AgentResponseInfo response = process.Invoke(filePath);
 					ReleaseProcess(engine, process);
 
-					return aContextData;
+					return response;
 				}
 				else
 				{
@@ -99,13 +99,13 @@ namespace Weldetix.AgentLib
 				ExecuterProcess process = this.getProcess(engine, false);
 				process.Start(userName);
 
-				AgentResponseInfo aContextData = process.Invoke(filePath);
+				AgentResponseInfo response = process.Invoke(filePath);
 				
 				// An asynchronous preview keeps its helper running unless it failed with message
 				// 16001. Every other dedicated helper is stopped after one call.
 				if (isPreview && !isSync)
                 {
-                    if (aContextData != null && aContextData.Success == "False" && aContextData.Message == "16001")
+                    if (response != null && response.Success == "False" && response.Message == "16001")
                     {
                         process.Stop();
                     }
@@ -115,7 +115,7 @@ namespace Weldetix.AgentLib
                     process.Stop();
                 }
 
-                return aContextData;
+                return response;
             }
         }
     }
