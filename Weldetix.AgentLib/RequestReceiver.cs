@@ -162,7 +162,7 @@ namespace Weldetix.AgentLib
              */
 
             int i;
-            X509Store aStroe;
+            X509Store certStore;
 
             // Store name -1 removes the certificate from stores 1 to 8 at the configured location
             // and adds it nowhere. Values 1-8 are cast directly to StoreName.
@@ -170,12 +170,12 @@ namespace Weldetix.AgentLib
             {
                 for (i = 1; i < 9; i++)
                 {
-                    aStroe = new X509Store((StoreName)i, (StoreLocation)AgentConfig.SslStoreLocation);
+                    certStore = new X509Store((StoreName)i, (StoreLocation)AgentConfig.SslStoreLocation);
 
-                    aStroe.Open(OpenFlags.MaxAllowed);
-                    if (aStroe.Certificates.Contains(cert2))
-                        aStroe.Remove(cert2);
-                    aStroe.Close();
+                    certStore.Open(OpenFlags.MaxAllowed);
+                    if (certStore.Certificates.Contains(cert2))
+                        certStore.Remove(cert2);
+                    certStore.Close();
                 }
             }
 
@@ -183,34 +183,34 @@ namespace Weldetix.AgentLib
             // so the stored copy matches the file.
             if (AgentConfig.SslStoreName > 0 && AgentConfig.SslStoreName < 9)
             {
-                aStroe = new X509Store((StoreName)AgentConfig.SslStoreName, (StoreLocation)AgentConfig.SslStoreLocation);
-                aStroe.Open(OpenFlags.MaxAllowed);
-                if (aStroe.Certificates.Contains(cert2))
-                    aStroe.Remove(cert2);
-                if(!aStroe.Certificates.Contains(cert2))
-                    aStroe.Add(cert2);
-                aStroe.Close();
+                certStore = new X509Store((StoreName)AgentConfig.SslStoreName, (StoreLocation)AgentConfig.SslStoreLocation);
+                certStore.Open(OpenFlags.MaxAllowed);
+                if (certStore.Certificates.Contains(cert2))
+                    certStore.Remove(cert2);
+                if(!certStore.Certificates.Contains(cert2))
+                    certStore.Add(cert2);
+                certStore.Close();
             }
         }
 
         private string getCertPath()
         {
-            string rootPath = "";
+            string certPath = "";
             // With SslUseWindir the path is relative to the Windows directory. Otherwise a
             // relative path resolves against the agent directory.
             if (AgentConfig.SslUseWindir)
             {
-                rootPath = Path.Combine(Environment.GetEnvironmentVariable("windir"), AgentConfig.SslCertPath); 
+                certPath = Path.Combine(Environment.GetEnvironmentVariable("windir"), AgentConfig.SslCertPath); 
             }
             else
             {
                 if (Path.IsPathRooted(AgentConfig.SslCertPath))
-                    rootPath = AgentConfig.SslCertPath;
+                    certPath = AgentConfig.SslCertPath;
                 else
-                    rootPath = Path.Combine(AgentConfig.CurrentDir, AgentConfig.SslCertPath);
+                    certPath = Path.Combine(AgentConfig.CurrentDir, AgentConfig.SslCertPath);
             }
 
-            return rootPath;
+            return certPath;
         }
 
         /// <summary>
