@@ -166,8 +166,7 @@ namespace Weldetix.AgentLib
                     datas[idx] = (byte)(reqData[Offset + idx] ^ mask[idx % 4]);
                 }
 
-                string text = Encoding.UTF8.GetString(datas);
-                Data = text;
+                Data = Encoding.UTF8.GetString(datas);
             }
             else
             {
