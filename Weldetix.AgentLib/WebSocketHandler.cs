@@ -342,19 +342,19 @@ namespace Weldetix.AgentLib
                 byte[] buffer = Encoding.UTF8.GetBytes(message);
                 byte[] response;
 
-                BitArray b1 = new BitArray(new bool[] { true, false, false, false, false, false, false, true });
+                BitArray firstByte = new BitArray(new bool[] { true, false, false, false, false, false, false, true });
 
                 if (buffer.Length < 126)
                 {
                     response = new byte[buffer.Length + 2];
-                    b1.CopyTo(response, 0);
+                    firstByte.CopyTo(response, 0);
                     response[1] = (byte)buffer.Length;
                     buffer.CopyTo(response, 2);
                 }
                 else if (buffer.Length < 65536)
                 {
                     response = new byte[buffer.Length + 2 + 2];
-                    b1.CopyTo(response, 0);
+                    firstByte.CopyTo(response, 0);
                     response[1] = 126;
                     Array.Copy(new byte[2] { (byte)((buffer.Length >> 8) & 255), (byte)(buffer.Length & 255) }, 0, response, 2, 2);
                     buffer.CopyTo(response, 4);
@@ -362,7 +362,7 @@ namespace Weldetix.AgentLib
                 else
                 {
                     response = new byte[buffer.Length + 2 + 8];
-                    b1.CopyTo(response, 0);
+                    firstByte.CopyTo(response, 0);
                     response[1] = 127;
                     for (int i = 0; i < 8; i++)
                     {
