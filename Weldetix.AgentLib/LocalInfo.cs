@@ -57,7 +57,7 @@ namespace Weldetix.AgentLib
                     result = getRdReportOnPrnInfo();
                     break;
                 case "IsExistFont":
-                    result = this.getFont(fontName) ? "1" : "0";
+                    result = this.isFontInstalled(fontName) ? "1" : "0";
                     break;
                 case "getTrayNames":
                     result = getTrayNames();
@@ -140,7 +140,7 @@ namespace Weldetix.AgentLib
             return value.Replace("\\", "\\\\").Replace("'", "\\'");
         }
 
-        private bool getFont(String fontName)
+        private bool isFontInstalled(String fontName)
         {
             if (fontName != null) fontName = fontName.Trim();
 
