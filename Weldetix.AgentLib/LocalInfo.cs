@@ -70,12 +70,12 @@ namespace Weldetix.AgentLib
         private string getDefaultPrnName()
         {
 
-            PrinterSettings pt = new PrinterSettings();
+            PrinterSettings printerSettings = new PrinterSettings();
 
             foreach (string prnname in PrinterSettings.InstalledPrinters)
             {
-                pt.PrinterName = prnname;
-                if (pt.IsDefaultPrinter) return prnname;
+                printerSettings.PrinterName = prnname;
+                if (printerSettings.IsDefaultPrinter) return prnname;
             }
             return "";
         }
@@ -156,18 +156,18 @@ namespace Weldetix.AgentLib
         private string getTrayNames()
         {
             List<TrayInfo> infoList = new List<TrayInfo>();
-            List<string> trayInfo;
+            List<string> trayList;
             TrayInfo info;
 
             foreach (string prnname in PrinterSettings.InstalledPrinters)
             {
-                trayInfo = getTrayList(prnname);
-                if (trayInfo.Count > 0)
+                trayList = getTrayList(prnname);
+                if (trayList.Count > 0)
                 {
                     info = new TrayInfo();
                     info.PrintName = prnname;
-                    info.TrayCount = trayInfo.Count;
-                    info.TrayList = trayInfo;
+                    info.TrayCount = trayList.Count;
+                    info.TrayList = trayList;
 
                     infoList.Add(info);
                 }
