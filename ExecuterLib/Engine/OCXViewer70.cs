@@ -8,7 +8,7 @@ namespace ExecuterLib.Engine
 {
     /// <summary>
     /// The 70 wrapper's form-sign handler and the calls only the 70 control has; the rest of the
-    /// wrapper is in OCXViewer70.2.cs.
+    /// wrapper is in OCXViewer70.IOCXViewer.cs.
     /// </summary>
     partial class OCXViewer70 : IOCXViewer
     {
