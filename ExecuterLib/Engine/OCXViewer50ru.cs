@@ -168,7 +168,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsTifFile(string filename)
 		{
-			return ocx.SaveAsImagefile(filename, 0);
+			return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_TIF);
 		}
 
 		/// <summary>
@@ -178,7 +178,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsBmpFile(string filename)
 		{
-			return ocx.SaveAsImagefile(filename, 1);
+			return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_BMP);
 		}
 
 		/// <summary>
@@ -188,7 +188,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsGifFile(string filename)
 		{
-			return ocx.SaveAsImagefile(filename, 2);
+			return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_GIF);
 		}
 
 		/// <summary>
@@ -198,7 +198,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsJpgFile(string filename)
 		{
-			return ocx.SaveAsImagefile(filename, 3);
+			return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_JPG);
 		}
 
 		/// <summary>
@@ -208,7 +208,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsPngFile(string filename)
 		{
-			return ocx.SaveAsImagefile(filename, 4);
+			return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_PNG);
 		}
 
 		/// <summary>

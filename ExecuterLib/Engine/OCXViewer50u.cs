@@ -122,27 +122,27 @@ namespace ExecuterLib.Engine
         /// </summary>
         public bool SaveAsTifFile(string filename)
         {
-            return this.ocx.SaveAsImagefile(filename, 0);
+            return this.ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_TIF);
         }
 
         public bool SaveAsBmpFile(string filename)
         {
-            return this.ocx.SaveAsImagefile(filename, 1);
+            return this.ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_BMP);
         }
 
         public bool SaveAsGifFile(string filename)
         {
-            return this.ocx.SaveAsImagefile(filename, 2);
+            return this.ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_GIF);
         }
 
         public bool SaveAsJpgFile(string filename)
         {
-            return this.ocx.SaveAsImagefile(filename, 3);
+            return this.ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_JPG);
         }
 
         public bool SaveAsPngFile(string filename)
         {
-            return this.ocx.SaveAsImagefile(filename, 4);
+            return this.ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_PNG);
         }
 
         public bool SaveAsHwpFile(string filename)

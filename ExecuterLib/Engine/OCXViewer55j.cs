@@ -151,16 +151,16 @@ private void ocxcontainer_FormClosing(object sender, FormClosingEventArgs e) {
         /// also uses 4 for PNG.
         /// </summary>
         public bool SaveAsTifFile(String filename) {
-            return ocx.SaveAsImagefile(filename, (short)0);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_TIF);
         }
         public bool SaveAsBmpFile(String filename) {
-            return ocx.SaveAsImagefile(filename, (short)1);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_BMP);
         }
         public bool SaveAsGifFile(String filename) {
-            return ocx.SaveAsImagefile(filename, (short)2);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_GIF);
         }
         public bool SaveAsJpgFile(String filename) {
-            return ocx.SaveAsImagefile(filename, (short)3);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_JPG);
         }
         public bool SaveAsPngFile(String filename) {
             throw new Exception("'png' is unsupported export type.");

@@ -142,22 +142,22 @@ namespace ExecuterLib.Engine
         {
             // Format codes 0 to 3 match the RD50 adapter. PNG, code 4, is not offered on this
             // version.
-            return ocx.SaveAsImagefile(filename, 0);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_TIF);
         }
 
         public bool SaveAsBmpFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, 1);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_BMP);
         }
 
         public bool SaveAsGifFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, 2);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_GIF);
         }
 
         public bool SaveAsJpgFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, 3);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_JPG);
         }
 
         public bool SaveAsPngFile(string filename)

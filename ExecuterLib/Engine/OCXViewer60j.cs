@@ -205,20 +205,20 @@ namespace ExecuterLib.Engine {
         }
 
         public bool SaveAsTifFile(String filename) {
-            return ocx.SaveAsImagefile(filename, (short)0);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_TIF);
         }
         public bool SaveAsBmpFile(String filename) {
-            return ocx.SaveAsImagefile(filename, (short)1);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_BMP);
         }
         public bool SaveAsGifFile(String filename) {
-            return ocx.SaveAsImagefile(filename, (short)2);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_GIF);
         }
         public bool SaveAsJpgFile(String filename) {
-            return ocx.SaveAsImagefile(filename, (short)3);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_JPG);
         }
         public bool SaveAsPngFile(String filename) {
             // Image type 4 is PNG here. The 55j viewer rejects PNG.
-            return ocx.SaveAsImagefile(filename, (short)4);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_PNG);
         }
         public bool SaveAsHwpFile(String filename) {
             throw new Exception("'hwp' is unsupported export type.");

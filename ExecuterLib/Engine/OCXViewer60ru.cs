@@ -224,27 +224,27 @@ namespace ExecuterLib.Engine
         public Boolean SaveAsTifFile(String filename)
         {
             // The second argument picks the image format: 0 TIF, 1 BMP, 2 GIF, 3 JPG, 4 PNG.
-            return ocx.SaveAsImagefile(filename, 0);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_TIF);
         }
 
         public Boolean SaveAsBmpFile(String filename)
         {
-            return ocx.SaveAsImagefile(filename, 1);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_BMP);
         }
 
         public Boolean SaveAsGifFile(String filename)
         {
-            return ocx.SaveAsImagefile(filename, 2);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_GIF);
         }
 
         public Boolean SaveAsJpgFile(String filename)
         {
-            return ocx.SaveAsImagefile(filename, 3);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_JPG);
         }
 
         public Boolean SaveAsPngFile(String filename)
         {
-            return ocx.SaveAsImagefile(filename, 4);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_PNG);
         }
 
         public Boolean SaveAsHwpFile(String filename)

@@ -219,27 +219,27 @@ namespace ExecuterLib.Engine
         public bool SaveAsTifFile(String filename)
         {
             // The second argument picks the image format: 0 TIFF, 1 BMP, 2 GIF, 3 JPG, 4 PNG.
-            return ocx.SaveAsImagefile(filename, 0);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_TIF);
         }
 
         public bool SaveAsBmpFile(String filename)
         {
-            return ocx.SaveAsImagefile(filename, 1);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_BMP);
         }
 
         public bool SaveAsGifFile(String filename)
         {
-            return ocx.SaveAsImagefile(filename, 2);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_GIF);
         }
 
         public bool SaveAsJpgFile(String filename)
         {
-            return ocx.SaveAsImagefile(filename, 3);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_JPG);
         }
 
         public bool SaveAsPngFile(String filename)
         {
-            return ocx.SaveAsImagefile(filename, 4);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_PNG);
         }
 
         public bool SaveAsHwpFile(String filename)

@@ -223,27 +223,27 @@ namespace ExecuterLib.Engine
 
         public bool SaveAsTifFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, (short)0);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_TIF);
         }
 
         public bool SaveAsBmpFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, (short)1);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_BMP);
         }
 
         public bool SaveAsGifFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, (short)2);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_GIF);
         }
 
         public bool SaveAsJpgFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, (short)3);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_JPG);
         }
 
         public bool SaveAsPngFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, (short)4);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_PNG);
         }
 
         public bool SaveAsHwpFile(string filename)

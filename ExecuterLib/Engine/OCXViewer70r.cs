@@ -277,7 +277,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsTifFile(string filename)
 		{
-			return ocx.SaveAsImagefile(filename, 0);
+			return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_TIF);
 		}
 
 		/// <summary>
@@ -287,7 +287,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsBmpFile(string filename)
 		{
-			return ocx.SaveAsImagefile(filename, 1);
+			return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_BMP);
 		}
 
 		/// <summary>
@@ -297,7 +297,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsGifFile(string filename)
 		{
-			return ocx.SaveAsImagefile(filename, 2);
+			return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_GIF);
 		}
 
 		/// <summary>
@@ -307,7 +307,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsJpgFile(string filename)
 		{
-			return ocx.SaveAsImagefile(filename, 3);
+			return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_JPG);
 		}
 
 		/// <summary>
@@ -317,7 +317,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsPngFile(string filename)
 		{
-			return ocx.SaveAsImagefile(filename, 4);
+			return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_PNG);
 		}
 
 		/// <summary>

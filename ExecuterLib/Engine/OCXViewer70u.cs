@@ -215,27 +215,27 @@ namespace ExecuterLib.Engine
         {
             // The image exporters differ only in the format code passed to SaveAsImagefile: 0 TIF,
             // 1 BMP, 2 GIF, 3 JPG, 4 PNG.
-            return ocx.SaveAsImagefile(filename, 0);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_TIF);
         }
 
         public bool SaveAsBmpFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, 1);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_BMP);
         }
 
         public bool SaveAsGifFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, 2);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_GIF);
         }
 
         public bool SaveAsJpgFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, 3);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_JPG);
         }
 
         public bool SaveAsPngFile(string filename)
         {
-            return ocx.SaveAsImagefile(filename, 4);
+            return ocx.SaveAsImagefile(filename, (short)FormatType.TYPE_IMAGEFILE_PNG);
         }
 
         public bool SaveAsHwpFile(string filename)
