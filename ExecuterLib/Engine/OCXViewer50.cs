@@ -172,7 +172,7 @@ namespace ExecuterLib.Engine
         {
             // The Excel option is set again before every XLS save, so each export uses mode 1
             // whatever was set before.
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsFile(filename);
         }
 

@@ -238,7 +238,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsXlsFile(string filename)
 		{
-			ocx.SetSaveExcelOption(1);
+			ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
 			return ocx.SaveAsXlsFile(filename);
 		}
 

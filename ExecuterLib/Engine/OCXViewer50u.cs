@@ -159,7 +159,7 @@ namespace ExecuterLib.Engine
         {
             // The Excel option is set again before every xls export, so no earlier setting carries
             // over.
-            this.ocx.SetSaveExcelOption(1);
+            this.ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return this.ocx.SaveAsXlsFile(filename);
         }
 

@@ -177,7 +177,7 @@ private void ocxcontainer_FormClosing(object sender, FormClosingEventArgs e) {
         /// earlier caller.
         /// </summary>
         public bool SaveAsXlsFile(String filename) {
-            ocx.SetSaveExcelOption((short)1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsFile(filename);
         }
         public bool SaveAsXlsxFile(String filename) {

@@ -178,7 +178,7 @@ namespace ExecuterLib.Engine
         public bool SaveAsXlsFile(string filename)
         {
             // The Excel option is set again before each XLS save.
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsFile(filename);
         }
 

@@ -238,13 +238,13 @@ namespace ExecuterLib.Engine
         {
             // Sets Excel option 1 before every Excel save, so both XLS and XLSX exports use the
             // same option.
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsFile(filename);
         }
 
         public bool SaveAsXlsxFile(string filename)
         {
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsxFile(filename);
         }
 

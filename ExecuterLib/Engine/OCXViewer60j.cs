@@ -228,14 +228,14 @@ namespace ExecuterLib.Engine {
         }
         
         public bool SaveAsXlsFile(String filename) {
-            ocx.SetSaveExcelOption((short)1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsFile(filename);
         }
         /// <summary>
         /// As with XLS, Excel option 1 is set right before each save.
         /// </summary>
         public bool SaveAsXlsxFile(String filename) {
-            ocx.SetSaveExcelOption((short)1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsxFile(filename);
         }
 

@@ -260,13 +260,13 @@ namespace ExecuterLib.Engine
         public Boolean SaveAsXlsFile(String filename)
         {
             // Both Excel exports set the save option to 1 before saving.
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsFile(filename);
         }
 
         public Boolean SaveAsXlsxFile(String filename)
         {
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsxFile(filename);
         }
 

@@ -256,13 +256,13 @@ namespace ExecuterLib.Engine
         {
             // Both Excel exports set option 1 first, so a value left by any earlier call does not
             // carry over.
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsFile(filename);
         }
 
         public bool SaveAsXlsxFile(String filename)
         {
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsxFile(filename);
         }
 

@@ -259,12 +259,12 @@ namespace ExecuterLib.Engine
         {
             // Excel option 1 is applied before every xls and xlsx save; SaveAsHCellFile does not
             // set it.
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsFile(filename);
         }
         public bool SaveAsXlsxFile(string filename)
         {
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsxFile(filename);
         }
 

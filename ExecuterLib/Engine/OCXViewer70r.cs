@@ -349,7 +349,7 @@ namespace ExecuterLib.Engine
 		{
 			// Excel option 1 is set before each xls or xlsx save, so the export does not depend on
 			// an earlier call.
-			ocx.SetSaveExcelOption(1);
+			ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
 			return ocx.SaveAsXlsFile(filename);
 		}
 
@@ -360,7 +360,7 @@ namespace ExecuterLib.Engine
 		/// <returns></returns>
 		public bool SaveAsXlsxFile(string filename)
 		{
-			ocx.SetSaveExcelOption(1);
+			ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
 			return ocx.SaveAsXlsxFile(filename);
 		}
 

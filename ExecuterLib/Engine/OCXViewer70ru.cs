@@ -265,13 +265,13 @@ namespace ExecuterLib.Engine
 		{
 			// The Excel save option is set before each Excel save. Without it, the save would use
 			// whatever option was left from earlier calls.
-			ocx.SetSaveExcelOption((short)1);
+			ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
 			return ocx.SaveAsXlsFile(filename);
 		} 
 
 		public bool SaveAsXlsxFile(string filename) 
 		{
-			ocx.SetSaveExcelOption((short)1);
+			ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
 			return ocx.SaveAsXlsxFile(filename);
 		}
 

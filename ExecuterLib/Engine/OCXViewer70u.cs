@@ -252,13 +252,13 @@ namespace ExecuterLib.Engine
         {
             // The Excel option is set to 1 before every XLS or XLSX save, so any earlier setting
             // does not carry over.
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsFile(filename);
         }
 
         public bool SaveAsXlsxFile(string filename)
         {
-            ocx.SetSaveExcelOption(1);
+            ocx.SetSaveExcelOption((short)FormatType.TYPE_EXCEL_HIDE_DETAIL);
             return ocx.SaveAsXlsxFile(filename);
         }
 
