@@ -46,7 +46,7 @@ namespace ExecuterLib.Engine
 			((System.ComponentModel.ISupportInitialize)(this.ocx)).EndInit();
 			
 			// Display settings are applied after EndInit, once the control exists.
-			this.ocx.AutoAdjust = 0;
+			this.ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
 			this.ocx.ZoomRatio = 100;
 			this.ocx.Visible = false;
 		}

@@ -38,7 +38,7 @@ namespace ExecuterLib.Engine
             this.ocx.Dock = DockStyle.Fill;
             ((System.ComponentModel.ISupportInitialize)this.ocx).EndInit();
             // These are set after EndInit so they override whatever the restored state holds.
-            this.ocx.AutoAdjust = 0;
+            this.ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
             this.ocx.ZoomRatio = 100;
             // The control stays hidden until a preview is requested, so exports and prints run
             // without showing a window.

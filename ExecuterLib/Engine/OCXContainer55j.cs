@@ -33,7 +33,7 @@ namespace ExecuterLib.Engine
 
 			// Set after EndInit, once the control exists: automatic fitting off and a fixed 100
 			// zoom.
-			ocx.AutoAdjust = 0;
+			ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
 			ocx.ZoomRatio = 100;
 
 			// Starts hidden. It is shown only for preview.

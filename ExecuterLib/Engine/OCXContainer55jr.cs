@@ -34,7 +34,7 @@ namespace ExecuterLib.Engine
 			((System.ComponentModel.ISupportInitialize)(this.ocx)).EndInit();
 
 			// These properties are set only after EndInit, when the control has been created.
-			ocx.AutoAdjust = 0;
+			ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
 			ocx.ZoomRatio = 100;
 
 			// Kept hidden until VisibleOcx asks for a preview.

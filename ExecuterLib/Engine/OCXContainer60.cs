@@ -35,7 +35,7 @@ namespace ExecuterLib.Engine
             this.ocx.Dock = DockStyle.Fill;
             ((System.ComponentModel.ISupportInitialize)(this.ocx)).EndInit();
 
-            ocx.AutoAdjust = 0;
+            ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
             ocx.ZoomRatio = 100;
             ocx.Visible = false;
         }

@@ -34,7 +34,7 @@ namespace ExecuterLib.Engine
             // only until layout.
             this.ocx.Dock = DockStyle.Fill;
             ((System.ComponentModel.ISupportInitialize)(this.ocx)).EndInit();
-            ocx.AutoAdjust = (Int16)0;
+            ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
             ocx.ZoomRatio = (Int16)100;
             this.ocx.Visible = false;
         }

@@ -36,7 +36,7 @@ namespace ExecuterLib.Engine
 
             // Set after EndInit so these values override whatever the restored OcxState carries:
             // no auto-fit and 100% zoom.
-            ocx.AutoAdjust = 0;
+            ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
             ocx.ZoomRatio = 100;
             ocx.Visible = false;
         }

@@ -34,7 +34,7 @@ namespace ExecuterLib.Engine
             this.Controls.Add(this.ocx);
             this.ocx.Dock = DockStyle.Fill;
             ((System.ComponentModel.ISupportInitialize)(this.ocx)).EndInit();
-            ocx.AutoAdjust = (Int16)0;
+            ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
             ocx.ZoomRatio = (Int16)100;
             // Hidden here, so loading and exporting show no window until a viewer enables preview.
             this.ocx.Visible = false;

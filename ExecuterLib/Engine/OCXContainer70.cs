@@ -39,7 +39,7 @@ namespace ExecuterLib.Engine
             this.ocx.Dock = System.Windows.Forms.DockStyle.Fill;
             ((System.ComponentModel.ISupportInitialize)(this.ocx)).EndInit();
 
-            ocx.AutoAdjust = 0;
+            ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
             ocx.ZoomRatio = 100;
 
             // Starts hidden; the wrapper sets the control's Visible to true only when a preview is

@@ -45,7 +45,7 @@ namespace ExecuterLib.Engine
             this.ocx.Dock = DockStyle.Fill;
             ((System.ComponentModel.ISupportInitialize)(this.ocx)).EndInit();
             // These are set after EndInit, so they override anything the restored state carried.
-            this.ocx.AutoAdjust = 0;
+            this.ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
             this.ocx.ZoomRatio = 100;
             this.ocx.Visible = false;
         }

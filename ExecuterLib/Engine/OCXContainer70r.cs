@@ -32,7 +32,7 @@ namespace ExecuterLib.Engine
 			this.ocx.Dock = DockStyle.Fill;
 			((System.ComponentModel.ISupportInitialize)(this.ocx)).EndInit();
 
-			ocx.AutoAdjust = 0;	//FALSE
+			ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;	//FALSE
 			ocx.ZoomRatio = 100;
 			// The control starts hidden. VisibleOcx makes it visible only for previews.
 			ocx.Visible = false;

@@ -36,7 +36,7 @@ namespace ExecuterLib.Engine
 
             // Applied after EndInit so they override the restored state: no auto-fit, 100% zoom,
             // hidden until previewed.
-            ocx.AutoAdjust = 0;
+            ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
             ocx.ZoomRatio = 100;
 
             ocx.Visible = false;

@@ -46,7 +46,7 @@ namespace ExecuterLib.Engine
             
             // Set after EndInit, once the control is initialised, so these defaults are not
             // replaced by the saved state.
-            this.ocx.AutoAdjust = (short)0;
+            this.ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
             this.ocx.ZoomRatio = (short)100;
             //HIDDEN OCX.
             this.ocx.Visible = false;

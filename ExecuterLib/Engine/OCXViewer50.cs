@@ -40,7 +40,7 @@ namespace ExecuterLib.Engine
                 // reports false only if the constructor did not complete.
                 viewerLoaded = true;
                 // Automatic fitting is turned off so the fixed zoom ratio below decides the scale.
-                ocx.AutoAdjust = 0;
+                ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
                 ocx.ZoomRatio = 100;
             }
             catch (System.Exception ex)

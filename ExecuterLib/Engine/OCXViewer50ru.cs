@@ -35,7 +35,7 @@ namespace ExecuterLib.Engine
 				this.ocx.RdOnTrace += new _DRdviewer50ruEvents_RdOnTraceEventHandler(Trace);
 				ocxcontainer.FormClosing += new FormClosingEventHandler(ocxcontainer_FormClosing);
 				this.viewerLoaded = true;
-				this.ocx.AutoAdjust = 0;
+				this.ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
 				this.ocx.ZoomRatio = 100;
 			}
 			catch (Exception e)

@@ -32,7 +32,7 @@ namespace ExecuterLib.Engine
                 // This is set only once the container and control have been built. If construction
                 // fails, 16001 is thrown instead.
                 viewerLoaded = true;
-                ocx.AutoAdjust = 0;
+                ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
                 ocx.ZoomRatio = 100;
             }
             catch (Exception e)

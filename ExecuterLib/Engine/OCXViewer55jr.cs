@@ -37,7 +37,7 @@ namespace ExecuterLib.Engine
                 ocx.RdOnTrace += new _DRdviewer55jrEvents_RdOnTraceEventHandler(Trace);
                 ocxcontainer.FormClosing += new FormClosingEventHandler(ocxcontainer_FormClosing);
                 viewerLoaded = true;
-                ocx.AutoAdjust = 0;
+                ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
                 ocx.ZoomRatio = 100;
             }
             catch (System.Exception ex)

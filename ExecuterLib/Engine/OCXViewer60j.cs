@@ -57,7 +57,7 @@ namespace ExecuterLib.Engine {
                 this.ocx.PrintButtonFinished += new AxCxviewer60jLib._DCxviewer60jEvents_PrintButtonFinishedEventHandler(ocx_PrintButtonFinished);
                 ocxcontainer.FormClosing += new FormClosingEventHandler(this.ocxcontainer_FormClosing);
                 viewerLoaded = true;
-                ocx.AutoAdjust = (short)0;
+                ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
                 ocx.ZoomRatio = (short)100;
             } catch (Exception e) {
                 throw new ExecuterException("16001", e.Message);

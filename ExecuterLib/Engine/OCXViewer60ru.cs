@@ -48,7 +48,7 @@ namespace ExecuterLib.Engine
 
                 viewerLoaded = true;
 
-                ocx.AutoAdjust = 0;  // Off AutoAdjust
+                ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;  // Off AutoAdjust
                 ocx.ZoomRatio = 100; // Zoom Ratio 100%
             } catch(Exception ex) {
                 // Any failure while building the container or wiring events surfaces as

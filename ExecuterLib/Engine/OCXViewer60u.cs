@@ -51,7 +51,7 @@ namespace ExecuterLib.Engine
                 // This is set only after every handler is attached. If any step above throws, the
                 // constructor fails with code 16001 and no instance is returned.
                 viewerLoaded = true;
-                ocx.AutoAdjust = 0;
+                ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
                 ocx.ZoomRatio = 100;
 
             }

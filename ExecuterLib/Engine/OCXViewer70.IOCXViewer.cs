@@ -67,7 +67,7 @@ namespace ExecuterLib.Engine
                 // Set only after every handler is attached, so IsLoaded is true only for a fully
                 // wired viewer.
                 viewerLoaded = true;
-                ocx.AutoAdjust = 0;
+                ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
                 ocx.ZoomRatio = 100;
             }
             catch (Exception e)

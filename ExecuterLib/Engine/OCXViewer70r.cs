@@ -76,7 +76,7 @@ namespace ExecuterLib.Engine
 				this.viewerLoaded = true;
 				// AutoAdjust and zoom are set again here, after the events are attached, so a
 				// fresh viewer always starts at 100% with no auto fit.
-				this.ocx.AutoAdjust = 0;
+				this.ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
 				this.ocx.ZoomRatio = 100;
 			}
 			catch (Exception e)

@@ -46,7 +46,7 @@ namespace ExecuterLib.Engine
 				// step above throws.
 				viewerLoaded = true;
 
-				ocx.AutoAdjust = 0;
+				ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
 				ocx.ZoomRatio = 100;
 			} 
 			catch (Exception ex) 

@@ -50,7 +50,7 @@ namespace ExecuterLib.Engine
                 viewerLoaded = true;
                 // Re-applies the container's defaults: auto-adjust off and 100 percent zoom until
                 // VisibleOcx sets the requested ratio.
-                ocx.AutoAdjust = 0;
+                ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
                 ocx.ZoomRatio = 100;
             }
             catch (Exception e)
