@@ -124,7 +124,7 @@ namespace ExecuterLib.Engine
         void ocx_PrintButtonFinished(object sender, AxCxviewer60Lib._DCxviewer60Events_PrintButtonFinishedEvent e)
         {
             // A finish code of 2 is treated as the cancel button. Any other code clears the flag.
-            isPrintCancelButtonClicked = e.g_pFinish == 2;
+            isPrintCancelButtonClicked = e.g_pFinish == (int)PrintButtonType.PRINT_CANCEL_BUTTON_CLICKED;
         }
 
         /// <summary>

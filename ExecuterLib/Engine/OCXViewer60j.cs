@@ -144,7 +144,7 @@ namespace ExecuterLib.Engine {
 
         private void ocx_PrintButtonFinished(object sender, AxCxviewer60jLib._DCxviewer60jEvents_PrintButtonFinishedEvent e) {
             // Only code 2 sets the flag; any other code clears it.
-            isPrintCancelButtonClicked = e.g_pFinish == 2? true : false;
+            isPrintCancelButtonClicked = e.g_pFinish == (int)PrintButtonType.PRINT_CANCEL_BUTTON_CLICKED;
         }
 
         ///preview

@@ -151,7 +151,7 @@ namespace ExecuterLib.Engine
         private void ocx_PrintButtonFinished(object sender, AxCxviewer60ruLib._DCxviewer60ruEvents_PrintButtonFinishedEvent e)
         {
             // Only a finish code of 2 counts as cancel; every other code clears the flag.
-            this.isPrintCancelButtonClicked = (e.g_pFinish == 2);
+            this.isPrintCancelButtonClicked = (e.g_pFinish == (int)PrintButtonType.PRINT_CANCEL_BUTTON_CLICKED);
         }
 
         public void VisibleOcx(ExecuterRequestInfo req_data)

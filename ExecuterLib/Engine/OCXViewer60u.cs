@@ -145,7 +145,7 @@ namespace ExecuterLib.Engine
 		{ 
             // A finish code of 2 counts as a cancel click. Any other value clears the flag, so
             // only the most recent button action counts.
-            isPrintCancelButtonClicked = (e.g_pFinish == 2);
+            isPrintCancelButtonClicked = (e.g_pFinish == (int)PrintButtonType.PRINT_CANCEL_BUTTON_CLICKED);
 		}
 
         public void VisibleOcx(ExecuterRequestInfo req_data)

@@ -154,7 +154,7 @@ namespace ExecuterLib.Engine
         {
             // A finish code of 2 marks cancellation; any other code clears the flag, so only the
             // latest button press counts.
-            isPrintCancelButtonClicked = (e.g_pFinish == 2);
+            isPrintCancelButtonClicked = (e.g_pFinish == (int)PrintButtonType.PRINT_CANCEL_BUTTON_CLICKED);
         }
 
         /// <summary>

@@ -133,7 +133,7 @@ namespace ExecuterLib.Engine
 
         private void ocx_PrintButtonFinished(object sender, AxCxviewer70jLib._DCxviewer70jEvents_PrintButtonFinishedEvent e)
         {
-            isPrintCancelButtonClicked = e.g_pFinish == (short)ExecuterUtility.PrintButtonType.PRINT_CANCEL_BUTTON_CLICKED;
+            isPrintCancelButtonClicked = e.g_pFinish == (int)ExecuterUtility.PrintButtonType.PRINT_CANCEL_BUTTON_CLICKED;
         }
 
         /// <summary>

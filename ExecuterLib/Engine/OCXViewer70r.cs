@@ -175,7 +175,7 @@ namespace ExecuterLib.Engine
 		void ocx_PrintButtonFinished(object sender, AxCxviewer70RLib._DCxviewer70rEvents_PrintButtonFinishedEvent e)
 		{
 			// Only code 2 counts as a cancel. Every other code clears the flag.
-			isPrintCancelButtonClicked = (e.g_pFinish == 2);
+			isPrintCancelButtonClicked = (e.g_pFinish == (int)PrintButtonType.PRINT_CANCEL_BUTTON_CLICKED);
 		}
 
 		/// <summary>

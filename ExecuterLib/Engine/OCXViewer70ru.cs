@@ -150,7 +150,7 @@ namespace ExecuterLib.Engine
 		{
 			// This is recomputed on every print-button event, so only the latest button outcome
 			// counts for the PrintFinishedEx check.
-			this.isPrintCancelButtonClicked = (e.g_pFinish == 2);
+			this.isPrintCancelButtonClicked = (e.g_pFinish == (int)PrintButtonType.PRINT_CANCEL_BUTTON_CLICKED);
 		}
 		#endregion
 		#region [PreviewOcx]

@@ -142,7 +142,7 @@ namespace ExecuterLib.Engine
         {
             // A finish code of 2 marks the print button as cancelled. Any other value clears the
             // flag for the next print.
-            isPrintCancelButtonClicked = e.g_pFinish == 2 ? true : false;
+            isPrintCancelButtonClicked = e.g_pFinish == (int)PrintButtonType.PRINT_CANCEL_BUTTON_CLICKED;
         }
 
         /// <summary>
