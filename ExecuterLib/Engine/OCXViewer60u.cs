@@ -86,24 +86,24 @@ namespace ExecuterLib.Engine
         {
             // Record type 1 is a 4-digit type code with the engine's text appended unpadded, e.g.
             // "0001" followed by the message.
-            String mml = String.Format("{0:0000}{1}", 1, e.szMMLString);
-            MmlWriter.Write(mml);
+            String message = String.Format("{0:0000}{1}", 1, e.szMMLString);
+            MmlWriter.Write(message);
         }
 
         private void OnWriteMmlFinished(Object sender, AxCxviewer60ULib._DCxviewer60uEvents_WriteMmlFinishedEvent e)
         {
             // Record type 2 marks the end of generation: a 4-digit type code followed by the page
             // count padded to 10 digits, e.g. 12 pages gives "00020000000012".
-            String mml = String.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
-            MmlWriter.Write(mml);
+            String message = String.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
+            MmlWriter.Write(message);
         }
 
         private void OnWriteMmlHeadFinished(Object sender, AxCxviewer60ULib._DCxviewer60uEvents_WriteMmlHeadFinishedEvent e)
         {
             // Record type 3 is the 4-digit type code, a 10-digit document index, then start and
             // end offsets of 20 digits each, 54 characters in all.
-            String mml = String.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
-            MmlWriter.Write(mml);
+            String message = String.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
+            MmlWriter.Write(message);
         }
 
         private void OnWriteMmlPageFinished(Object sender, AxCxviewer60ULib._DCxviewer60uEvents_WriteMmlPageFinishedEvent e)
@@ -111,8 +111,8 @@ namespace ExecuterLib.Engine
             // Record type 4 carries a page number and two byte offsets. The negative section
             // writes a negative page as a minus sign plus 9 digits, so the field stays 10
             // characters wide: -1 gives "-000000001".
-            String mml = String.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
-            MmlWriter.Write(mml);
+            String message = String.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
+            MmlWriter.Write(message);
         }
 
 		private void OnPrintFinishedEx(Object sender, AxCxviewer60ULib._DCxviewer60uEvents_PrintFinishedExEvent e) 

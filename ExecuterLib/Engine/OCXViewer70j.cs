@@ -80,32 +80,32 @@ namespace ExecuterLib.Engine
         {
             // Every notice starts with its type as a four-digit, zero-padded code, e.g. type 1
             // becomes "0001", followed by the document text.
-            string msg = String.Format("{0:0000}{1}", (int)ExecuterUtility.MmlNotifyType.MML_NOTIFY_DOCUMENT, e.szMMLString);
-            ExecuterUtility.MmlWriter.Write(msg);
+            string message = String.Format("{0:0000}{1}", (int)ExecuterUtility.MmlNotifyType.MML_NOTIFY_DOCUMENT, e.szMMLString);
+            ExecuterUtility.MmlWriter.Write(message);
         }
 
         private void ocx_WriteMmlFinished(object sender, AxCxviewer70jLib._DCxviewer70jEvents_WriteMmlFinishedEvent e)
         {
             // Fixed-width record: 4-digit type, then the page count padded to 10 digits, e.g. 12
             // pages becomes "0000000012".
-            string msg = String.Format("{0:0000}{1:0000000000}", (int)ExecuterUtility.MmlNotifyType.MML_NOTIFY_FINISHED, e.mmlNumPage);
-            ExecuterUtility.MmlWriter.Write(msg);
+            string message = String.Format("{0:0000}{1:0000000000}", (int)ExecuterUtility.MmlNotifyType.MML_NOTIFY_FINISHED, e.mmlNumPage);
+            ExecuterUtility.MmlWriter.Write(message);
         }
 
         private void ocx_WriteMmlHeadFinished(object sender, AxCxviewer70jLib._DCxviewer70jEvents_WriteMmlHeadFinishedEvent e)
         {
             // Fixed-width record of 4 + 10 + 20 + 20 characters: type, document index, and start
             // and end offsets padded to 20 digits, so a reader can split it by position.
-            string msg = String.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)ExecuterUtility.MmlNotifyType.MML_NOTIFY_HEAD, e.mmlDocIndex, e.startOffset, e.endOffset);
-            ExecuterUtility.MmlWriter.Write(msg);
+            string message = String.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)ExecuterUtility.MmlNotifyType.MML_NOTIFY_HEAD, e.mmlDocIndex, e.startOffset, e.endOffset);
+            ExecuterUtility.MmlWriter.Write(message);
         }
 
         private void ocx_WriteMmlPageFinished(object sender, AxCxviewer70jLib._DCxviewer70jEvents_WriteMmlPageFinishedEvent e)
         {
             // A negative page number keeps the 10-character width: the second format section
             // writes the minus sign plus 9 digits, e.g. -5 becomes "-000000005".
-            string msg = String.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)ExecuterUtility.MmlNotifyType.MML_NOTIFY_PAGE, e.mmlPageNum, e.startOffset, e.endOffset);
-            ExecuterUtility.MmlWriter.Write(msg);
+            string message = String.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)ExecuterUtility.MmlNotifyType.MML_NOTIFY_PAGE, e.mmlPageNum, e.startOffset, e.endOffset);
+            ExecuterUtility.MmlWriter.Write(message);
         }
 
         private void ocx_PrintFinishedEx(object sender, AxCxviewer70jLib._DCxviewer70jEvents_PrintFinishedExEvent e)

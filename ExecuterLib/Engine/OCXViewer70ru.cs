@@ -89,32 +89,32 @@ namespace ExecuterLib.Engine
 		{
 			// Each line written to MmlWriter starts with a 4-digit record type, here 0001,
 			// followed by the MML text.
-			string str = string.Format("{0:0000}{1}", 1, e.szMMLString);
-			MmlWriter.Write(str);
+			string message = string.Format("{0:0000}{1}", 1, e.szMMLString);
+			MmlWriter.Write(message);
 		}
 
 		private void ocx_WriteMmlFinished(object sender, AxCxviewer70ruLib._DCxviewer70ruEvents_WriteMmlFinishedEvent e) 
 		{
 			// Type 0002 is followed by the page count padded to 10 digits. For example, 12 pages
 			// gives "00020000000012".
-			string str = string.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
-			MmlWriter.Write(str);
+			string message = string.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
+			MmlWriter.Write(message);
 		}
 
 		private void ocx_WriteMmlHeadFinished(object sender, AxCxviewer70ruLib._DCxviewer70ruEvents_WriteMmlHeadFinishedEvent e) 
 		{
 			// Type 0003 is followed by a 10-digit document index and 20-digit start and end
 			// offsets, a fixed width of 54 characters.
-			string str = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
-			MmlWriter.Write(str);
+			string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
+			MmlWriter.Write(message);
 		}
 
 		private void ocx_WriteMmlPageFinished(object sender, AxCxviewer70ruLib._DCxviewer70ruEvents_WriteMmlPageFinishedEvent e) 
 		{
 			// The negative section keeps a negative page number at 10 characters, with a sign and
 			// 9 digits. The offsets are still padded to 20 digits.
-			string str = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
-			MmlWriter.Write(str);
+			string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
+			MmlWriter.Write(message);
 		}
 
 		private void ocx_PrintFinishedEx(object sender, AxCxviewer70ruLib._DCxviewer70ruEvents_PrintFinishedExEvent e) 

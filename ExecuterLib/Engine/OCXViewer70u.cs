@@ -86,32 +86,32 @@ namespace ExecuterLib.Engine
         {
             // Record type 1 is a four-digit code followed by the raw MML text. For example, "abc"
             // becomes "0001abc".
-            string mmlmsg = string.Format("{0:0000}{1}", 1, e.szMMLString);
-            MmlWriter.Write(mmlmsg);
+            string message = string.Format("{0:0000}{1}", 1, e.szMMLString);
+            MmlWriter.Write(message);
         }
 
         private void ocx_WriteMmlFinished(object sender, _DCxviewer70uEvents_WriteMmlFinishedEvent e)
         {
             // Record type 2 holds the page count padded to 10 digits. For example, 12 pages
             // becomes "00020000000012".
-            string finish = string.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
-            MmlWriter.Write(finish);
+            string message = string.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
+            MmlWriter.Write(message);
         }
 
         private void ocx_WriteMmlHeadFinished(object sender, _DCxviewer70uEvents_WriteMmlHeadFinishedEvent e)
         {
             // Record type 3 is fixed width: 4 + 10 + 20 + 20 = 54 characters. The document index
             // is padded to 10 digits and the start and end offsets to 20 each.
-            string head = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
-            MmlWriter.Write(head);
+            string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
+            MmlWriter.Write(message);
         }
 
         private void ocx_WriteMmlPageFinished(object sender, _DCxviewer70uEvents_WriteMmlPageFinishedEvent e)
         {
             // Record type 4 is also 54 characters wide. The negative section keeps the page field
             // at 10 characters: 7 gives "0000000007" and -1 gives "-000000001".
-            string body = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
-            MmlWriter.Write(body);
+            string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
+            MmlWriter.Write(message);
         }
 
         private void ocx_PrintFinishedEx(object sender, _DCxviewer70uEvents_PrintFinishedExEvent e)
