@@ -93,27 +93,27 @@ namespace ExecuterLib.Engine {
         /// 4 page finished. Here the raw text follows "0001".
         /// </summary>
         private void ocx_WriteMmlDocumentMsg(object sender, AxCxviewer60jLib._DCxviewer60jEvents_WriteMmlDocumentMsgEvent e) {
-            string message = string.Format("{0:0000}{1}", 1, e.szMMLString);
+            string message = string.Format("{0:0000}{1}", (int)MmlNotifyType.MML_NOTIFY_DOCUMENT, e.szMMLString);
             MmlWriter.Write(message);
         }
 
         private void ocx_WriteMmlFinished(object sender, AxCxviewer60jLib._DCxviewer60jEvents_WriteMmlFinishedEvent e) {
             // Type 2 plus the page count padded to ten digits. Twelve pages give "00020000000012".
-            string message = string.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
+            string message = string.Format("{0:0000}{1:0000000000}", (int)MmlNotifyType.MML_NOTIFY_FINISHED, e.mmlNumPage);
             MmlWriter.Write(message);
         }
 
         private void ocx_WriteMmlHeadFinished(object sender, AxCxviewer60jLib._DCxviewer60jEvents_WriteMmlHeadFinishedEvent e) {
             // Type 3, a ten-digit document index, then start and end offsets of twenty digits
             // each. For non-negative values that fit, this gives a 54-character record.
-            string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
+            string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_HEAD, e.mmlDocIndex, e.startOffset, e.endOffset);
             MmlWriter.Write(message);
         }
 
         private void ocx_WriteMmlPageFinished(object sender, AxCxviewer60jLib._DCxviewer60jEvents_WriteMmlPageFinishedEvent e) {
             // The negative section writes a literal minus and nine digits. Page -1 becomes
             // "-000000001", ten characters, the same width as "0000000003" for page 3.
-            string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
+            string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_PAGE, e.mmlPageNum, e.startOffset, e.endOffset);
             MmlWriter.Write(message);
         }
 

@@ -81,7 +81,7 @@ namespace ExecuterLib.Engine
             // Message type 1 is a four-digit type code followed by the raw text, e.g. "0001" plus
             // the string.
             String message = String.Format("{0:0000}{1}",
-                                           1,
+                                           (int)MmlNotifyType.MML_NOTIFY_DOCUMENT,
                                            e.szMMLString);
             MmlWriter.Write(message);
         }
@@ -92,7 +92,7 @@ namespace ExecuterLib.Engine
             // Type 2 is the code plus a ten-digit page count, e.g. 12 pages gives
             // "00020000000012".
             String message = String.Format("{0:0000}{1:0000000000}",
-                                           2,
+                                           (int)MmlNotifyType.MML_NOTIFY_FINISHED,
                                            e.mmlNumPage);
             MmlWriter.Write(message);
         }
@@ -103,7 +103,7 @@ namespace ExecuterLib.Engine
             // Type 3 is the code, a ten-digit document index and two twenty-digit offsets, so
             // every field has a fixed width for the reader.
             String message = String.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}",
-                                           3,
+                                           (int)MmlNotifyType.MML_NOTIFY_HEAD,
                                            e.mmlDocIndex,
                                            e.startOffset,
                                            e.endOffset);
@@ -116,7 +116,7 @@ namespace ExecuterLib.Engine
             // The second section keeps negative page numbers at ten characters: -5 gives
             // "-000000005" instead of growing the field.
             String message = String.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}",
-                                           4,
+                                           (int)MmlNotifyType.MML_NOTIFY_PAGE,
                                            e.mmlPageNum,
                                            e.startOffset,
                                            e.endOffset);

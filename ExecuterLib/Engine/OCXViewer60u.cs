@@ -86,7 +86,7 @@ namespace ExecuterLib.Engine
         {
             // Record type 1 is a 4-digit type code with the engine's text appended unpadded, e.g.
             // "0001" followed by the message.
-            String message = String.Format("{0:0000}{1}", 1, e.szMMLString);
+            String message = String.Format("{0:0000}{1}", (int)MmlNotifyType.MML_NOTIFY_DOCUMENT, e.szMMLString);
             MmlWriter.Write(message);
         }
 
@@ -94,7 +94,7 @@ namespace ExecuterLib.Engine
         {
             // Record type 2 marks the end of generation: a 4-digit type code followed by the page
             // count padded to 10 digits, e.g. 12 pages gives "00020000000012".
-            String message = String.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
+            String message = String.Format("{0:0000}{1:0000000000}", (int)MmlNotifyType.MML_NOTIFY_FINISHED, e.mmlNumPage);
             MmlWriter.Write(message);
         }
 
@@ -102,7 +102,7 @@ namespace ExecuterLib.Engine
         {
             // Record type 3 is the 4-digit type code, a 10-digit document index, then start and
             // end offsets of 20 digits each, 54 characters in all.
-            String message = String.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
+            String message = String.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_HEAD, e.mmlDocIndex, e.startOffset, e.endOffset);
             MmlWriter.Write(message);
         }
 
@@ -111,7 +111,7 @@ namespace ExecuterLib.Engine
             // Record type 4 carries a page number and two byte offsets. The negative section
             // writes a negative page as a minus sign plus 9 digits, so the field stays 10
             // characters wide: -1 gives "-000000001".
-            String message = String.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
+            String message = String.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_PAGE, e.mmlPageNum, e.startOffset, e.endOffset);
             MmlWriter.Write(message);
         }
 

@@ -98,14 +98,14 @@ namespace ExecuterLib.Engine
         {
             // Each record starts with a four-digit type code; type 1 carries the document text as
             // is, e.g. "0001" + text.
-            string message = string.Format("{0:0000}{1}", 1, e.szMMLString);
+            string message = string.Format("{0:0000}{1}", (int)MmlNotifyType.MML_NOTIFY_DOCUMENT, e.szMMLString);
             MmlWriter.Write(message);
         }
 
         private void ocx_WriteMmlFinished(object sender, _DCxviewer70Events_WriteMmlFinishedEvent e)
         {
             // Type 2 is the page count padded to ten digits, e.g. 12 pages gives "00020000000012".
-            string message = string.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
+            string message = string.Format("{0:0000}{1:0000000000}", (int)MmlNotifyType.MML_NOTIFY_FINISHED, e.mmlNumPage);
             MmlWriter.Write(message);
         }
 
@@ -113,7 +113,7 @@ namespace ExecuterLib.Engine
         {
             // Type 3 gives the document index in ten digits and the start and end offsets in
             // twenty digits each, so the record is always 54 characters for non-negative values.
-            string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
+            string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_HEAD, e.mmlDocIndex, e.startOffset, e.endOffset);
             MmlWriter.Write(message);
         }
 
@@ -121,7 +121,7 @@ namespace ExecuterLib.Engine
         {
             // Unlike type 3, a negative page number is formatted with a leading minus and nine
             // digits, keeping the field ten characters wide.
-            string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
+            string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_PAGE, e.mmlPageNum, e.startOffset, e.endOffset);
             MmlWriter.Write(message);
         }
 

@@ -115,7 +115,7 @@ namespace ExecuterLib.Engine
 		{
 			// Record type 1 carries the document text with no length field. Example: the text
 			// "abc" becomes "0001abc".
-			string message = string.Format("{0:0000}{1}", 1, e.szMMLString);
+			string message = string.Format("{0:0000}{1}", (int)MmlNotifyType.MML_NOTIFY_DOCUMENT, e.szMMLString);
 			ExecuterUtility.MmlWriter.Write(message);
 		}
 
@@ -123,7 +123,7 @@ namespace ExecuterLib.Engine
 		{
 			// Record type 2 holds the total page count padded to 10 digits. Example: 12 pages
 			// becomes "00020000000012".
-			string message = string.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
+			string message = string.Format("{0:0000}{1:0000000000}", (int)MmlNotifyType.MML_NOTIFY_FINISHED, e.mmlNumPage);
 			ExecuterUtility.MmlWriter.Write(message);
 		}
 		void ocx_WriteMmlHeadFinished(object sender, AxCxviewer70RLib._DCxviewer70rEvents_WriteMmlHeadFinishedEvent e)
@@ -132,14 +132,14 @@ namespace ExecuterLib.Engine
 			// offsets padded to 20 digits each, for 54 characters in all. Example: index 1 with
 			// offsets 0 and 4096 gives "0003", "0000000001", twenty zeros, then
 			// "00000000000000004096".
-			string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
+			string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_HEAD, e.mmlDocIndex, e.startOffset, e.endOffset);
 			ExecuterUtility.MmlWriter.Write(message);
 		}
 		void ocx_WriteMmlPageFinished(object sender, AxCxviewer70RLib._DCxviewer70rEvents_WriteMmlPageFinishedEvent e)
 		{
 			// Record type 4 is laid out like type 3. The second format section keeps a negative
 			// page number 10 characters wide: -1 becomes "-000000001" and 7 becomes "0000000007".
-			string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
+			string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_PAGE, e.mmlPageNum, e.startOffset, e.endOffset);
 			ExecuterUtility.MmlWriter.Write(message);
 		}
 

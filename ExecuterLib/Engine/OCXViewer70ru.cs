@@ -89,7 +89,7 @@ namespace ExecuterLib.Engine
 		{
 			// Each line written to MmlWriter starts with a 4-digit record type, here 0001,
 			// followed by the MML text.
-			string message = string.Format("{0:0000}{1}", 1, e.szMMLString);
+			string message = string.Format("{0:0000}{1}", (int)MmlNotifyType.MML_NOTIFY_DOCUMENT, e.szMMLString);
 			MmlWriter.Write(message);
 		}
 
@@ -97,7 +97,7 @@ namespace ExecuterLib.Engine
 		{
 			// Type 0002 is followed by the page count padded to 10 digits. For example, 12 pages
 			// gives "00020000000012".
-			string message = string.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
+			string message = string.Format("{0:0000}{1:0000000000}", (int)MmlNotifyType.MML_NOTIFY_FINISHED, e.mmlNumPage);
 			MmlWriter.Write(message);
 		}
 
@@ -105,7 +105,7 @@ namespace ExecuterLib.Engine
 		{
 			// Type 0003 is followed by a 10-digit document index and 20-digit start and end
 			// offsets, a fixed width of 54 characters.
-			string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
+			string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_HEAD, e.mmlDocIndex, e.startOffset, e.endOffset);
 			MmlWriter.Write(message);
 		}
 
@@ -113,7 +113,7 @@ namespace ExecuterLib.Engine
 		{
 			// The negative section keeps a negative page number at 10 characters, with a sign and
 			// 9 digits. The offsets are still padded to 20 digits.
-			string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
+			string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_PAGE, e.mmlPageNum, e.startOffset, e.endOffset);
 			MmlWriter.Write(message);
 		}
 

@@ -86,7 +86,7 @@ namespace ExecuterLib.Engine
         {
             // Record type 1 is a four-digit code followed by the raw MML text. For example, "abc"
             // becomes "0001abc".
-            string message = string.Format("{0:0000}{1}", 1, e.szMMLString);
+            string message = string.Format("{0:0000}{1}", (int)MmlNotifyType.MML_NOTIFY_DOCUMENT, e.szMMLString);
             MmlWriter.Write(message);
         }
 
@@ -94,7 +94,7 @@ namespace ExecuterLib.Engine
         {
             // Record type 2 holds the page count padded to 10 digits. For example, 12 pages
             // becomes "00020000000012".
-            string message = string.Format("{0:0000}{1:0000000000}", 2, e.mmlNumPage);
+            string message = string.Format("{0:0000}{1:0000000000}", (int)MmlNotifyType.MML_NOTIFY_FINISHED, e.mmlNumPage);
             MmlWriter.Write(message);
         }
 
@@ -102,7 +102,7 @@ namespace ExecuterLib.Engine
         {
             // Record type 3 is fixed width: 4 + 10 + 20 + 20 = 54 characters. The document index
             // is padded to 10 digits and the start and end offsets to 20 each.
-            string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", 3, e.mmlDocIndex, e.startOffset, e.endOffset);
+            string message = string.Format("{0:0000}{1:0000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_HEAD, e.mmlDocIndex, e.startOffset, e.endOffset);
             MmlWriter.Write(message);
         }
 
@@ -110,7 +110,7 @@ namespace ExecuterLib.Engine
         {
             // Record type 4 is also 54 characters wide. The negative section keeps the page field
             // at 10 characters: 7 gives "0000000007" and -1 gives "-000000001".
-            string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", 4, e.mmlPageNum, e.startOffset, e.endOffset);
+            string message = string.Format("{0:0000}{1:0000000000;-000000000}{2:00000000000000000000}{3:00000000000000000000}", (int)MmlNotifyType.MML_NOTIFY_PAGE, e.mmlPageNum, e.startOffset, e.endOffset);
             MmlWriter.Write(message);
         }
 
