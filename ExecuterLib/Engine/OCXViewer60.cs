@@ -374,12 +374,12 @@ namespace ExecuterLib.Engine
             System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(Run));
             thread.Start();
             Run();
-            string result = this.printerInfo;
+            string info = this.printerInfo;
             // printerInfo and printResult are cleared once printerInfo is read, so the next call
             // waits for a new print.
             this.printerInfo = null;
             this.printResult = null;
-            return result;
+            return info;
         }
 
         public string getPrintResult()

@@ -334,10 +334,10 @@ namespace ExecuterLib.Engine {
 
             thread.Start();
             Run();
-            String tempInfo = printerInfo;
+            String info = printerInfo;
             printerInfo = null;
             printResult = null;
-            return tempInfo;
+            return info;
         }
 
         /// <summary>

@@ -410,12 +410,12 @@ namespace ExecuterLib.Engine
             thread.Start();
             Run();
 
-            String print_result = this.printerInfo;
+            String info = this.printerInfo;
             // Cleared after being read so the next call waits for a fresh print event.
             this.printerInfo = null;
 
-            EngineLog.Debug("[Executer] Printer Info: " + print_result);
-            return print_result;
+            EngineLog.Debug("[Executer] Printer Info: " + info);
+            return info;
         }
 
         public String getPrintResult()

@@ -397,11 +397,11 @@ namespace ExecuterLib.Engine
 
             // Both fields are cleared once the info is read, so a later call waits for a new
             // print-finished event rather than returning the old printer info.
-            String printerInfo_copy = printerInfo;
+            String info = printerInfo;
             printerInfo = null;
             printResult = null;
-            EngineLog.Debug("[Executer] Printer Info: " + printerInfo_copy);
-            return printerInfo_copy;
+            EngineLog.Debug("[Executer] Printer Info: " + info);
+            return info;
         }
 
         public String getPrintResult()

@@ -394,24 +394,24 @@ namespace ExecuterLib.Engine
         {
             // The started thread and the direct call both run the same wait, so this call blocks
             // on the current thread until the wait ends.
-            Thread t = new Thread(new ThreadStart(Run));
-            t.Start();
+            Thread thread = new Thread(new ThreadStart(Run));
+            thread.Start();
             Run();
-            string temp = printerInfo;
+            string info = printerInfo;
             // Both are cleared after reading so the next call waits for a new print instead of
             // returning the previous printer info.
             printerInfo = null;
             printResult = null;
-            EngineLog.Debug("[Executer] Printer Info: " + temp);
-            return temp;
+            EngineLog.Debug("[Executer] Printer Info: " + info);
+            return info;
         }
 
         public string getPrintResult()
         {
             // Blocks like GetPrinterInfo, but printResult is not cleared, so later calls return
             // the same result at once.
-            Thread t = new Thread(new ThreadStart(Run));
-            t.Start();
+            Thread thread = new Thread(new ThreadStart(Run));
+            thread.Start();
             Run();
             EngineLog.Debug("[Executer] Printer Result: " + printResult);
             return printResult;

@@ -615,15 +615,15 @@ namespace ExecuterLib.Engine
 			// Runs the wait loop on a second thread while also waiting on this one. The call
 			// returns only when a print result or printer info appears or the engine reports an
 			// error.
-			Thread t = new Thread(new ThreadStart(this.Run));
-			t.Start();
+			Thread thread = new Thread(new ThreadStart(this.Run));
+			thread.Start();
 			this.Run();
-			string result = this.printerInfo;
+			string info = this.printerInfo;
 			// Both are cleared after reading, so a second call waits for a new print.
 			this.printerInfo = null;
 			this.printResult = null;
-			EngineLog.Debug("[Executer] Printer Info: " + result);
-			return result;
+			EngineLog.Debug("[Executer] Printer Info: " + info);
+			return info;
 		}
 
 		/// <summary>
@@ -632,8 +632,8 @@ namespace ExecuterLib.Engine
 		/// </summary>
 		public string getPrintResult()
 		{
-			Thread t = new Thread(new ThreadStart(this.Run));
-			t.Start();
+			Thread thread = new Thread(new ThreadStart(this.Run));
+			thread.Start();
 			this.Run();
 			EngineLog.Debug("[Executer] Printer Result: " + printResult);
 			return printResult;

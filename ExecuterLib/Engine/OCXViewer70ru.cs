@@ -400,22 +400,22 @@ namespace ExecuterLib.Engine
 
 		public string GetPrinterInfo()
 		{
-			System.Threading.Thread obj = new System.Threading.Thread(new System.Threading.ThreadStart(Run));
-			obj.Start();
+			System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(Run));
+			thread.Start();
 			Run();
-			string rtnPrinterInfo = printerInfo;
+			string info = printerInfo;
 			// printerInfo and printResult are cleared after reading, so the next call waits for a
 			// new print to finish.
 			printerInfo = null;
 			printResult = null;
-			EngineLog.Debug("[Executer] Printer Info: " + rtnPrinterInfo);
-			return rtnPrinterInfo;
+			EngineLog.Debug("[Executer] Printer Info: " + info);
+			return info;
 		}
 
 		public string getPrintResult() 
 		{
-			System.Threading.Thread obj = new System.Threading.Thread(new System.Threading.ThreadStart(Run));
-			obj.Start();
+			System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(Run));
+			thread.Start();
 			// Unlike GetPrinterInfo, printResult is not cleared here. A later call returns the
 			// same result without waiting.
 			Run();

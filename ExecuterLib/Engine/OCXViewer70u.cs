@@ -395,14 +395,14 @@ namespace ExecuterLib.Engine
         /// </summary>
         public String GetPrinterInfo()
         {
-            System.Threading.Thread PrintChecker = new System.Threading.Thread(Run);
-            PrintChecker.Start();
+            System.Threading.Thread thread = new System.Threading.Thread(Run);
+            thread.Start();
             Run();
-            String result = printerInfo;
+            String info = printerInfo;
             printerInfo = null;
             printResult = null;
-            EngineLog.Debug("[Executer] Printer Info: " + result);
-            return result;
+            EngineLog.Debug("[Executer] Printer Info: " + info);
+            return info;
         }
 
         /// <summary>
@@ -411,8 +411,8 @@ namespace ExecuterLib.Engine
         /// </summary>
         public String getPrintResult()
         {
-            System.Threading.Thread PrintChecker = new System.Threading.Thread(Run);
-            PrintChecker.Start();
+            System.Threading.Thread thread = new System.Threading.Thread(Run);
+            thread.Start();
             Run();
             EngineLog.Debug("[Executer] Printer Result: " + printResult);
             return printResult;
