@@ -148,7 +148,7 @@ namespace ExecuterLib.Engine
         /// </summary>
         public string ClosedWait()
         {
-            string retPrintResult = null;
+            string result = null;
             printResult = null;
             while (true)
             {
@@ -158,9 +158,9 @@ namespace ExecuterLib.Engine
                 System.Threading.Thread.Sleep(500);
             }
             if (null != printResult)
-                retPrintResult = "PrintResult" + printResult;
+                result = "PrintResult" + printResult;
             
-            return retPrintResult;
+            return result;
         }
 
         public bool IsLoaded()

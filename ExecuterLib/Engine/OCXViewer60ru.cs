@@ -168,7 +168,7 @@ namespace ExecuterLib.Engine
 
         public String ClosedWait()
         {
-            String closedEvent = null;
+            String result = null;
             // Cleared first, so only a print finished during this preview is reported.
             printResult = null;
 
@@ -181,9 +181,9 @@ namespace ExecuterLib.Engine
 
             // Returns "PrintResult" followed by the JSON, or null if nothing was printed.
             if (printResult != null)
-                closedEvent = "PrintResult" + printResult;
+                result = "PrintResult" + printResult;
 
-            return closedEvent;
+            return result;
         }
 
         public Boolean IsLoaded()

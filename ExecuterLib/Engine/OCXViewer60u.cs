@@ -164,7 +164,7 @@ namespace ExecuterLib.Engine
 
         public String ClosedWait()
         {
-            String eventResult = null;
+            String result = null;
             // This clears any earlier result so that only a print made during this preview is
             // reported back. The loop has no timeout and waits until the preview closes or a print
             // event sets the flag.
@@ -176,9 +176,9 @@ namespace ExecuterLib.Engine
             // The "PrintResult" prefix is put right before the JSON object. When nothing was
             // printed, the method returns null.
             if(printResult != null)
-                eventResult = "PrintResult" + printResult;
+                result = "PrintResult" + printResult;
 
-            return eventResult;
+            return result;
         }
 
         public bool IsLoaded()

@@ -175,15 +175,15 @@ namespace ExecuterLib.Engine
         /// protocol other than "sync" previewClosed is never set and this never returns normally.
         /// </summary>
         public string ClosedWait() {
-            string message = null;
+            string result = null;
             // Cleared first so only a print made during this preview is reported; the result is
             // null when nothing was printed.
             printResult = null;
             while (!previewClosed) 
                 Thread.Sleep(500);
             if(printResult != null)
-                message = "PrintResult" + printResult;
-            return message;
+                result = "PrintResult" + printResult;
+            return result;
         }
 
         public bool IsLoaded()

@@ -200,15 +200,15 @@ namespace ExecuterLib.Engine
 		/// </summary>
 		public string ClosedWait()
 		{
-			string ret = null;
+			string result = null;
 			this.printResult = null;
 			while (!previewClosed)
 			{
 				Thread.Sleep(500);
 			}
 			if(printResult != null)
-				ret = "PrintResult" + this.printResult;
-			return ret;
+				result = "PrintResult" + this.printResult;
+			return result;
 			
 		}
 
