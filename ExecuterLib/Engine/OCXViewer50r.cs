@@ -18,7 +18,7 @@ namespace ExecuterLib.Engine
         /// <summary>
         /// Time of the last trace event or file open. Trace measures gaps from this value.
         /// </summary>
-        DateTime currenttime;
+        DateTime lastTraceTime;
         private AxRDVIEWER50RLib.AxRdviewer50r ocx = null;
         bool viewerLoaded = false;
         bool isPreview = false;
@@ -99,14 +99,14 @@ namespace ExecuterLib.Engine
         /// </summary>
         public void Trace(object iSender, AxRDVIEWER50RLib._DRdviewer50rEvents_RdOnTraceEvent iEventMessage)
         {
-            TimeSpan interval = TimeSpan.FromTicks(DateTime.Now.Ticks - currenttime.Ticks);
+            TimeSpan interval = TimeSpan.FromTicks(DateTime.Now.Ticks - lastTraceTime.Ticks);
             if (interval.TotalSeconds > ExecuterConfig.Timeout)
             {
                 RequestReceiver.WriteError("16009");
             }
             // The baseline is reset on every event, so the timeout limits the gap between events,
             // not the total run time.
-            currenttime = DateTime.Now;
+            lastTraceTime = DateTime.Now;
         }
 
         public bool FileOpen(string filename, string parameter)
@@ -116,7 +116,7 @@ namespace ExecuterLib.Engine
             parameter += " /rrdontrace [" + ExecuterConfig.Timeout + "]";
             // The baseline must be set before opening, or the first trace is measured from
             // DateTime.MinValue and always exceeds the timeout.
-            currenttime = System.DateTime.Now;
+            lastTraceTime = System.DateTime.Now;
             return this.ocx.FileOpen(filename, parameter);
         }
 

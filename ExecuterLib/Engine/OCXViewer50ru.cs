@@ -18,7 +18,7 @@ namespace ExecuterLib.Engine
 		/// Time of the last trace event or FileOpen. It is the baseline for the timeout check in
 		/// Trace.
 		/// </summary>
-		private DateTime currenttime;
+		private DateTime lastTraceTime;
 		private AxRDVIEWER50RULib.AxRdviewer50ru ocx = null;
 		bool viewerLoaded = false;
         bool isPreview = false;
@@ -95,11 +95,11 @@ namespace ExecuterLib.Engine
 			// If more than Timeout seconds pass between two trace events, error 16009 is written.
 			// Example: with a Timeout of 30, a gap of 31 s reports the error. The clock is then
 			// reset either way.
-			if(TimeSpan.FromTicks(DateTime.Now.Ticks - this.currenttime.Ticks).TotalSeconds > ExecuterConfig.Timeout)
+			if(TimeSpan.FromTicks(DateTime.Now.Ticks - this.lastTraceTime.Ticks).TotalSeconds > ExecuterConfig.Timeout)
 			{
 				Receiver.RequestReceiver.WriteError("16009");
 			}
-			this.currenttime = DateTime.Now;
+			this.lastTraceTime = DateTime.Now;
 		}
 		
 		/// <summary>
@@ -114,7 +114,7 @@ namespace ExecuterLib.Engine
 			// the engine starts. Example: with a Timeout of 30, "/rf a" becomes "/rf a /rrdontrace
 			// [30]".
 			parameter += " /rrdontrace [" + ExecuterConfig.Timeout + "]";
-			this.currenttime = DateTime.Now;
+			this.lastTraceTime = DateTime.Now;
 			return this.ocx.FileOpen(filename, parameter);
 		}
 		

@@ -19,7 +19,7 @@ namespace ExecuterLib.Engine {
         /// <summary>
         /// Time of the last trace event, or of the last FileOpen. Trace measures the gap from here.
         /// </summary>
-        private DateTime currenttime;
+        private DateTime lastTraceTime;
 
         private AxRDVIEWER55JLib.AxRdviewer55j ocx = null;
 
@@ -107,11 +107,11 @@ private void ocxcontainer_FormClosing(object sender, FormClosingEventArgs e) {
         /// first event exceeds any timeout.
         /// </summary>
         public void Trace(object iSender, AxRDVIEWER55JLib._DRdviewer55jEvents_RdOnTraceEvent iEventMessage) {
-            TimeSpan ts = TimeSpan.FromTicks(DateTime.Now.Ticks - currenttime.Ticks);
-            if(ts.TotalSeconds > ExecuterConfig.Timeout) {
+            TimeSpan interval = TimeSpan.FromTicks(DateTime.Now.Ticks - lastTraceTime.Ticks);
+            if(interval.TotalSeconds > ExecuterConfig.Timeout) {
                 RequestReceiver.WriteError("16009");
             }
-            currenttime = DateTime.Now;
+            lastTraceTime = DateTime.Now;
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ private void ocxcontainer_FormClosing(object sender, FormClosingEventArgs e) {
             parameter = parameter + " /rrdontrace [" + ExecuterConfig.Timeout + "]";
             // The stamp is reset before opening, so the first trace gap is timed from this file
             // and not from earlier work.
-            currenttime = DateTime.Now;
+            lastTraceTime = DateTime.Now;
             return ocx.FileOpen(filename, parameter);
         }
 

@@ -19,7 +19,7 @@ namespace ExecuterLib.Engine
         /// Time of the last trace event, or of the last FileOpen. It is the reference point for the
         /// idle timeout.
         /// </summary>
-        private DateTime currenttime;
+        private DateTime lastTraceTime;
         private AxRdviewer55jr ocx = null;
         private bool viewerLoaded = false;
         private bool isPreview = false;
@@ -92,14 +92,14 @@ namespace ExecuterLib.Engine
         /// </summary>
         public void Trace(Object iSender, AxRDVIEWER55JRLib._DRdviewer55jrEvents_RdOnTraceEvent iEventMessage)
         {
-            TimeSpan ts = TimeSpan.FromTicks(DateTime.Now.Ticks - currenttime.Ticks);
-            if (ts.TotalSeconds > ExecuterConfig.Timeout)
+            TimeSpan interval = TimeSpan.FromTicks(DateTime.Now.Ticks - lastTraceTime.Ticks);
+            if (interval.TotalSeconds > ExecuterConfig.Timeout)
             {
                 RequestReceiver.WriteError("16009");
             }
             // Resets the reference on every event, so only gaps between events count, not the
             // total run time.
-            currenttime = DateTime.Now;
+            lastTraceTime = DateTime.Now;
         }
 
         public bool FileOpen(string filename, string parameter)
@@ -110,7 +110,7 @@ namespace ExecuterLib.Engine
             parameter += " /rrdontrace [" + ExecuterConfig.Timeout + "]";
             // Starts the clock just before opening, so the first trace gap is measured from the
             // load.
-            currenttime = DateTime.Now;
+            lastTraceTime = DateTime.Now;
             return ocx.FileOpen(filename, parameter);
         }
         public bool openMml(string mmlPath, string mmlParam)
