@@ -35,7 +35,7 @@ namespace ExecuterLib.Engine
             this.ocx.Dock = DockStyle.Fill;
             ((System.ComponentModel.ISupportInitialize)(this.ocx)).EndInit();
             ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
-            ocx.ZoomRatio = (Int16)100;
+            ocx.ZoomRatio = 100;
             this.ocx.Visible = false;
         }
 

@@ -35,7 +35,7 @@ namespace ExecuterLib.Engine
             this.ocx.Dock = DockStyle.Fill;
             ((System.ComponentModel.ISupportInitialize)(this.ocx)).EndInit();
             ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
-            ocx.ZoomRatio = (Int16)100;
+            ocx.ZoomRatio = 100;
             // Hidden here, so loading and exporting show no window until a viewer enables preview.
             this.ocx.Visible = false;
         }

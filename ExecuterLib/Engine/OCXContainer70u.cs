@@ -47,7 +47,7 @@ namespace ExecuterLib.Engine
             // Set after EndInit, once the control is initialised, so these defaults are not
             // replaced by the saved state.
             this.ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
-            this.ocx.ZoomRatio = (short)100;
+            this.ocx.ZoomRatio = 100;
             //HIDDEN OCX.
             this.ocx.Visible = false;
         }

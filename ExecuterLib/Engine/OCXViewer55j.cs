@@ -46,7 +46,7 @@ namespace ExecuterLib.Engine {
                 // Auto-adjust off and 100 percent zoom give a fixed starting scale. VisibleOcx
                 // later replaces the zoom with the request's value.
                 ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
-                ocx.ZoomRatio = (short)100;
+                ocx.ZoomRatio = 100;
             } catch (Exception e) {
                 throw new ExecuterException("16001", e.Message);
             }

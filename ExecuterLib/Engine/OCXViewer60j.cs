@@ -58,7 +58,7 @@ namespace ExecuterLib.Engine {
                 ocxcontainer.FormClosing += new FormClosingEventHandler(this.ocxcontainer_FormClosing);
                 viewerLoaded = true;
                 ocx.AutoAdjust = (short)AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
-                ocx.ZoomRatio = (short)100;
+                ocx.ZoomRatio = 100;
             } catch (Exception e) {
                 throw new ExecuterException("16001", e.Message);
             }

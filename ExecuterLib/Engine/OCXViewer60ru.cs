@@ -161,7 +161,7 @@ namespace ExecuterLib.Engine
             protocol = req_data.Protocol;
             usePrintEvent = req_data.PreviewPrintEvent;
             isPreview = true;
-            ((AxCxviewer60ruLib.AxCxviewer60ru)ocx).Visible = true;
+            ocx.Visible = true;
             ocx.ZoomRatio = req_data.PreviewOption.ZoomRatio;
             ocxcontainer.VisibleOcx(req_data.PreviewOption);
         }

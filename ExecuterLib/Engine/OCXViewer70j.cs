@@ -46,7 +46,7 @@ namespace ExecuterLib.Engine
                 // Auto adjust off and 100% zoom give exports a fixed scale; VisibleOcx later
                 // overrides the zoom for previews only.
                 ocx.AutoAdjust = (short)ExecuterUtility.AutoAdjust.APPLY_AUTO_ADJUST_DISABLE;
-                ocx.ZoomRatio = (short)100;
+                ocx.ZoomRatio = 100;
             }
             catch (Exception e)
             {

@@ -163,8 +163,7 @@ namespace ExecuterLib.Engine
 			isPreview = true;
 			
 			ocx.Visible = true;
-			// The zoom ratio is narrowed to short. Values outside the short range wrap around.
-			ocx.ZoomRatio = (short)req_data.PreviewOption.ZoomRatio;
+			ocx.ZoomRatio = req_data.PreviewOption.ZoomRatio;
 			ocxcontainer.VisibleOcx(req_data.PreviewOption);
 		}
 		#endregion

@@ -369,8 +369,8 @@ namespace ExecuterLib.Engine
 
         public void SetSaveTiffOption(short width, short height, short x_dpi, short y_dpi, bool byte_order)
         {
-            // The control takes the byte order as a short: 1 for true, 0 for false.
-            ocx.SetSaveTiffOption(width, height, x_dpi, y_dpi, (short)(byte_order ? 1 : 0));
+            // The control takes the byte order as an int: 1 for true, 0 for false.
+            ocx.SetSaveTiffOption(width, height, x_dpi, y_dpi, byte_order ? 1 : 0);
         }
 
         public bool SaveAsBrlFile(string filename, string secretKey, int reserve1, string reserve2)
