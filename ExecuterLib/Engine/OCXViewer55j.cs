@@ -64,8 +64,7 @@ private void ocxcontainer_FormClosing(object sender, FormClosingEventArgs e) {
         if("sync" == protocol) {
             previewClosed = true;
         } else {
-            Process currentProcess = Process.GetCurrentProcess();
-            currentProcess.Kill();
+            Process.GetCurrentProcess().Kill();
         }
     }
 }

@@ -74,8 +74,7 @@ namespace ExecuterLib.Engine {
             if("sync" == protocol) {
                 previewClosed = true;
             } else {
-                Process currentProcess = Process.GetCurrentProcess();
-                currentProcess.Kill();
+                Process.GetCurrentProcess().Kill();
             }
 
         }

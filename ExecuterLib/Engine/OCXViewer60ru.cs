@@ -379,9 +379,7 @@ namespace ExecuterLib.Engine
             short x_dpi, short y_dpi, Boolean byte_order)
         {
             // The flag is converted to 1 or 0 because the control takes an integer.
-            int order = byte_order ? 1 : 0;
-
-            ocx.SetSaveTiffOption(width, height, x_dpi, y_dpi, order);
+            ocx.SetSaveTiffOption(width, height, x_dpi, y_dpi, byte_order ? 1 : 0);
         }
 
         public Boolean SaveAsBrlFile(String filename, String secretKey, int reserve1, String reserve2)

@@ -183,7 +183,7 @@ namespace ExecuterLib.Engine
         public bool IsError()
         {
             // The control's own error flag; Run also stops polling when this turns true.
-            return ocx.IsError() ? true : false;
+            return ocx.IsError();
         }
 
         public bool FileOpen(string filename, string parameter)
@@ -301,8 +301,7 @@ namespace ExecuterLib.Engine
 
         public bool SaveAsXmlFile(string filename)
         {
-            String parameter = "";
-            return ocx.SaveAsXmlFile(filename, parameter);
+            return ocx.SaveAsXmlFile(filename, "");
         }
 
         public bool SaveAsRtfFile(string filename)
@@ -342,14 +341,12 @@ namespace ExecuterLib.Engine
 
         public bool SaveAsHtmlFile(string filename)
         {
-            String parameter = "";
-            return ocx.SaveAsHtmlFile(filename, parameter);
+            return ocx.SaveAsHtmlFile(filename, "");
         }
 
         public bool SaveAsHtml5File(string filename)
         {
-            String parameter = "";
-            return ocx.SaveAsHtml5File(filename, parameter);
+            return ocx.SaveAsHtml5File(filename, "");
         }
 
         public bool SaveAsMrxFile(string filename)
